@@ -1,0 +1,20 @@
+// Part of the stand-in for the AMap search SDK: the plain rules by which the stand-in computes
+// its answers in place of AMap's web services.
+package com.amap.api.services.core;
+
+public final class StubRules {
+	private StubRules () {
+	}
+
+	public static final double EARTH_RADIUS = 6371000;
+	// Speeds in metres a second.
+	public static final double WALK_SPEED = 1.25, RIDE_SPEED = 4, DRIVE_SPEED = 10, TRUCK_SPEED = 8, BUS_SPEED = 6;
+
+	// Great-circle (haversine) distance in metres.
+	public static double distance (LatLonPoint a, LatLonPoint b) {
+		double p1 = Math.toRadians (a.getLatitude ()), p2 = Math.toRadians (b.getLatitude ());
+		double dp = p2 - p1, dl = Math.toRadians (b.getLongitude () - a.getLongitude ());
+		double h = Math.sin (dp / 2) * Math.sin (dp / 2) + Math.cos (p1) * Math.cos (p2) * Math.sin (dl / 2) * Math.sin (dl / 2);
+		return 2 * EARTH_RADIUS * Math.asin (Math.min (1, Math.sqrt (h)));
+	}
+}
