@@ -78,7 +78,7 @@ namespace Android.Runtime {
 
 		internal static IntPtr GetStaticMethodID (IntPtr cls, string name, string sig) => MemberId (113, cls, name, sig);
 
-		public static IntPtr GetStaticFieldID (IntPtr cls, string name, string sig) => MemberId (144, cls, name, sig);
+		internal static IntPtr GetStaticFieldID (IntPtr cls, string name, string sig) => MemberId (144, cls, name, sig);
 
 		static IntPtr MemberId (int slot, IntPtr cls, string name, string sig)
 		{
@@ -90,7 +90,7 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		public static IntPtr GetStaticObjectField (IntPtr cls, IntPtr field) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (145)) (Env, cls, field);
+		internal static IntPtr GetStaticObjectField (IntPtr cls, IntPtr field) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (145)) (Env, cls, field);
 
 		internal static IntPtr NewObject (IntPtr cls, IntPtr ctor, JValue* args)
 		{

@@ -53,7 +53,7 @@ namespace Android.Runtime {
 				string dir = Path.GetDirectoryName (typeof (JavaVMHost).Assembly.Location)!;
 				var jars = Directory.GetFiles (dir, "*.jar").Concat (Directory.GetFiles (AppContext.BaseDirectory, "*.jar")).Distinct ();
 				string[] options = { "-Djava.class.path=" + string.Join (":", jars), "-Xrs", "-Xmx256m" };
-				IntPtr created = IntPtr.Zero, createdEnv = IntPtr.Zero;
+				IntPtr created = IntPtr.Zero;
 				int rc = -1;
 				// The JVM is made on a thread of its own with a full-size stack, as the java launcher does.
 				var t = new Thread (() => {
@@ -71,7 +71,6 @@ namespace Android.Runtime {
 					IntPtr v, e;
 					rc = create (&v, &e, (IntPtr) args);
 					created = v;
-					createdEnv = e;
 					if (rc == 0)
 						((delegate* unmanaged<IntPtr, int>) (*(IntPtr**) v) [5]) (v); // DetachCurrentThread
 				}, 16 * 1024 * 1024);

@@ -84,14 +84,6 @@ namespace Java.Interop {
 		T Call<T> (int slot, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) where T : unmanaged =>
 			JNIEnv.Call<T> (slot, self.PeerReference.Handle, members.Id ('m', encodedMember), (JValue*) parameters);
 
-		T CallNonvirtual<T> (int slot, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) where T : unmanaged
-		{
-			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, T>) JNIEnv.Fn (slot)) (
-					JNIEnv.Env, self.PeerReference.Handle, members.Class, members.Id ('m', encodedMember), parameters);
-			JNIEnv.CheckException ();
-			return r;
-		}
-
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			JNIEnv.CallVoidMethod (self.PeerReference.Handle, members.Id ('m', encodedMember), (JValue*) parameters);
@@ -99,9 +91,6 @@ namespace Java.Interop {
 
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			new JniObjectReference (Call<IntPtr> (36, encodedMember, self, parameters));
-
-		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Call<byte> (39, encodedMember, self, parameters) != 0;
 
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<int> (51, encodedMember, self, parameters);
@@ -112,17 +101,6 @@ namespace Java.Interop {
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<double> (60, encodedMember, self, parameters);
 
-		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			CallNonvirtual<byte> (93, encodedMember, self, parameters);
-
-		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			new JniObjectReference (CallNonvirtual<IntPtr> (66, encodedMember, self, parameters));
-
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			CallNonvirtual<int> (81, encodedMember, self, parameters);
-
-		public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			CallNonvirtual<float> (87, encodedMember, self, parameters);
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -136,11 +114,6 @@ namespace Java.Interop {
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference (JNIEnv.CallStaticObjectMethod (members.Class, members.Id ('s', encodedMember), (JValue*) parameters));
 
-		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
-		{
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, void>) JNIEnv.Fn (143)) (JNIEnv.Env, members.Class, members.Id ('s', encodedMember), parameters);
-			JNIEnv.CheckException ();
-		}
 	}
 
 	public sealed unsafe class JniInstanceFields {
@@ -154,14 +127,9 @@ namespace Java.Interop {
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) =>
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) JNIEnv.Fn (100)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember));
 
-		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
-			new JniObjectReference (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) JNIEnv.Fn (95)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember)));
-
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) =>
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) JNIEnv.Fn (109)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember), value);
 
-		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void>) JNIEnv.Fn (104)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember), value.Handle);
 	}
 
 	public sealed class JniStaticFields {

@@ -4,7 +4,7 @@ package com.amap.api.services.core;
 import android.os.Parcel;
 import android.os.Parcelable;
 
-public class LatLonPoint implements Parcelable {
+public class LatLonPoint extends StubParcelable {
 	public static final Parcelable.Creator<LatLonPoint> CREATOR = Parcels.creator (LatLonPoint.class);
 	private double latitude;
 	private double longitude;
@@ -39,15 +39,5 @@ public class LatLonPoint implements Parcelable {
 	@Override
 	public String toString () {
 		return latitude + "," + longitude;
-	}
-
-	@Override
-	public int describeContents () {
-		return 0;
-	}
-
-	@Override
-	public void writeToParcel (Parcel dest, int flags) {
-		Parcels.write (this, dest);
 	}
 }

@@ -4,8 +4,9 @@ package com.amap.api.services.route;
 import android.os.Parcel;
 import android.os.Parcelable;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubParcelable;
 
-public class DistanceItem implements Parcelable {
+public class DistanceItem extends StubParcelable {
 	public static final Parcelable.Creator<DistanceItem> CREATOR = Parcels.creator (DistanceItem.class);
 	public final int ERROR_CODE_NO_DRIVE = 1;
 	public final int ERROR_CODE_TOO_FAR = 2;
@@ -36,14 +37,4 @@ public class DistanceItem implements Parcelable {
 	public void setErrorInfo (String errorInfo) { this.errorInfo = errorInfo; }
 	public int getErrorCode () { return errorCode; }
 	public void setErrorCode (int errorCode) { this.errorCode = errorCode; }
-
-	@Override
-	public int describeContents () {
-		return 0;
-	}
-
-	@Override
-	public void writeToParcel (Parcel dest, int flags) {
-		Parcels.write (this, dest);
-	}
 }

@@ -4,9 +4,10 @@ package com.amap.api.services.route;
 import android.os.Parcel;
 import android.os.Parcelable;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubParcelable;
 import java.util.List;
 
-public class DistanceResult implements Parcelable {
+public class DistanceResult extends StubParcelable {
 	public static final Parcelable.Creator<DistanceResult> CREATOR = Parcels.creator (DistanceResult.class);
 	private DistanceSearch.DistanceQuery distanceQuery;
 	private List<DistanceItem> distanceResults;
@@ -22,14 +23,4 @@ public class DistanceResult implements Parcelable {
 	public void setDistanceQuery (DistanceSearch.DistanceQuery distanceQuery) { this.distanceQuery = distanceQuery; }
 	public List<DistanceItem> getDistanceResults () { return distanceResults; }
 	public void setDistanceResults (List<DistanceItem> distanceResults) { this.distanceResults = distanceResults; }
-
-	@Override
-	public int describeContents () {
-		return 0;
-	}
-
-	@Override
-	public void writeToParcel (Parcel dest, int flags) {
-		Parcels.write (this, dest);
-	}
 }

@@ -8,6 +8,7 @@ import android.os.Parcelable;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubRules;
 import java.util.ArrayList;
 import java.util.Arrays;
@@ -67,7 +68,7 @@ public class DistanceSearch {
 		void onDistanceSearched (DistanceResult result, int errorCode);
 	}
 
-	public static class DistanceQuery implements Parcelable, Cloneable {
+	public static class DistanceQuery extends StubParcelable implements Cloneable {
 		public static final Parcelable.Creator<DistanceQuery> CREATOR = Parcels.creator (DistanceQuery.class);
 		private int type = TYPE_DRIVING_DISTANCE;
 		private List<LatLonPoint> origins = new ArrayList<> ();
@@ -102,16 +103,6 @@ public class DistanceSearch {
 		@Override
 		public DistanceQuery clone () {
 			return Parcels.copy (this);
-		}
-
-		@Override
-		public int describeContents () {
-			return 0;
-		}
-
-		@Override
-		public void writeToParcel (Parcel dest, int flags) {
-			Parcels.write (this, dest);
 		}
 	}
 }
