@@ -44,9 +44,12 @@ public class DistanceSearchTests {
 	public void DurationFollowsTheType ()
 	{
 		var search = new AmapDistanceSearch (Application.Context);
-		var straight = search.CalculateRouteDistance (Query (AmapDistanceSearch.TypeDistance))!.DistanceResults! [0];
-		var walk = search.CalculateRouteDistance (Query (AmapDistanceSearch.TypeWalkDistance))!.DistanceResults! [0];
+		var query = new AmapDistanceSearch.DistanceQuery { Origins = new[] { Geo.Tiananmen }, Destination = Geo.Airport, Type = AmapDistanceSearch.TypeDistance };
+		var straight = search.CalculateRouteDistance (query)!.DistanceResults! [0];
+		query.Type = AmapDistanceSearch.TypeWalkDistance;
+		var walk = search.CalculateRouteDistance (query)!.DistanceResults! [0];
 
+		Assert.Equal (Geo.Metres (Geo.Tiananmen, Geo.Airport), straight.Distance, 1);
 		Assert.Equal (0, straight.Duration);
 		Assert.Equal (straight.Distance / 1.25, walk.Duration, 1);
 	}
