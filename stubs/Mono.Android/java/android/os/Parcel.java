@@ -6,21 +6,12 @@ import java.util.ArrayList;
 import java.util.List;
 
 public final class Parcel {
-	private static final Object NULL = new Object (), LIST = new Object (), ARRAY = new Object ();
+	private static final Object NULL = new Object (), LIST = new Object ();
 	private final ArrayList<Object> data = new ArrayList<> ();
 	private int position;
 
 	public static Parcel obtain () {
 		return new Parcel ();
-	}
-
-	public void recycle () {
-		data.clear ();
-		position = 0;
-	}
-
-	public int dataPosition () {
-		return position;
 	}
 
 	public void setDataPosition (int pos) {
@@ -36,18 +27,11 @@ public final class Parcel {
 			data.add (list.size ());
 			for (Object o : list)
 				writeValue (o);
-		} else if (v instanceof Object[]) {
-			Object[] array = (Object[]) v;
-			data.add (ARRAY);
-			data.add (array.getClass ().getComponentType ());
-			data.add (array.length);
-			for (Object o : array)
-				writeValue (o);
 		} else if (v instanceof Parcelable) {
 			data.add (v.getClass ());
 			((Parcelable) v).writeToParcel (this, 0);
 		} else {
-			data.add (v); // String, boxed primitives, primitive arrays
+			data.add (v); // String, boxed primitives
 		}
 	}
 
@@ -61,14 +45,6 @@ public final class Parcel {
 			for (int i = 0; i < n; i++)
 				list.add (readValue (loader));
 			return list;
-		}
-		if (tag == ARRAY) {
-			Class<?> type = (Class<?>) data.get (position++);
-			int n = (Integer) data.get (position++);
-			Object[] array = (Object[]) java.lang.reflect.Array.newInstance (type, n);
-			for (int i = 0; i < n; i++)
-				array [i] = readValue (loader);
-			return array;
 		}
 		if (tag instanceof Class && Parcelable.class.isAssignableFrom ((Class<?>) tag)) {
 			try {
