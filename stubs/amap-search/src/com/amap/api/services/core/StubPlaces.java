@@ -1,0 +1,90 @@
+// Part of the stand-in for the AMap search SDK: reads amap-data.tsv, which stands in for AMap's place
+// data, and answers the questions the searches share (keyword match, city, distance from a point).
+package com.amap.api.services.core;
+
+import java.io.BufferedReader;
+import java.io.IOException;
+import java.io.InputStreamReader;
+import java.nio.charset.StandardCharsets;
+import java.util.ArrayList;
+import java.util.Collections;
+import java.util.List;
+
+public final class StubPlaces {
+	private StubPlaces () {
+	}
+
+	// One place row: place id name type typecode address city citycode adcode latitude longitude tel.
+	public static final class Place {
+		public final String id, name, type, typeCode, address, city, cityCode, adCode, tel;
+		public final LatLonPoint point;
+
+		Place (String[] c) {
+			id = c [1]; name = c [2]; type = c [3]; typeCode = c [4]; address = c [5];
+			city = c [6]; cityCode = c [7]; adCode = c [8];
+			point = new LatLonPoint (Double.parseDouble (c [9]), Double.parseDouble (c [10]));
+			tel = c [11];
+		}
+
+		// The keyword matches the name, the type or the address.
+		public boolean matches (String keyword) {
+			return keyword == null || keyword.isEmpty () || name.contains (keyword) || type.contains (keyword) || address.contains (keyword);
+		}
+
+		// A city is asked by its name (with or without 市), its city code or its adcode; none or "" is every city.
+		public boolean inCity (String c) {
+			return c == null || c.isEmpty () || city.equals (c) || city.equals (c + "市") || cityCode.equals (c) || adCode.equals (c);
+		}
+
+		public PoiItem toPoiItem (LatLonPoint centre) {
+			PoiItem item = new PoiItem (id, point, name, address);
+			item.setTypeDes (type);
+			item.setTypeCode (typeCode);
+			item.setCityName (city);
+			item.setAdCode (adCode);
+			item.setTel (tel);
+			if (centre != null)
+				item.setDistance ((int) Math.round (StubRules.distance (centre, point)));
+			return item;
+		}
+	}
+
+	private static List<String[]> rows;
+	private static List<Place> places;
+
+	// The rows of one kind (the first column), with all their columns.
+	public static synchronized List<String[]> rows (String kind) {
+		if (rows == null) {
+			rows = new ArrayList<> ();
+			try (BufferedReader r = new BufferedReader (new InputStreamReader (StubPlaces.class.getResourceAsStream ("/amap-data.tsv"), StandardCharsets.UTF_8))) {
+				for (String line; (line = r.readLine ()) != null; )
+					if (!line.isEmpty () && !line.startsWith ("#"))
+						rows.add (line.split ("\t", -1));
+			} catch (IOException e) {
+				throw new IllegalStateException (e);
+			}
+		}
+		List<String[]> result = new ArrayList<> ();
+		for (String[] row : rows)
+			if (row [0].equals (kind))
+				result.add (row);
+		return result;
+	}
+
+	public static synchronized List<Place> places () {
+		if (places == null) {
+			List<Place> list = new ArrayList<> ();
+			for (String[] row : rows ("place"))
+				list.add (new Place (row));
+			places = Collections.unmodifiableList (list);
+		}
+		return places;
+	}
+
+	public static Place byId (String id) {
+		for (Place p : places ())
+			if (p.id.equals (id))
+				return p;
+		return null;
+	}
+}
