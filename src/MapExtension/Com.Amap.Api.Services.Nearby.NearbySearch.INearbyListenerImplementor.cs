@@ -9,7 +9,7 @@ namespace Com.Amap.Api.Services.Nearby {
 		internal sealed partial class INearbyListenerImplementor : global::Java.Lang.Object, global::Com.Amap.Api.Services.Nearby.NearbySearch.INearbyListener {
 			object? sender;
 
-			public INearbyListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe INearbyListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle == IntPtr.Zero)
 				{

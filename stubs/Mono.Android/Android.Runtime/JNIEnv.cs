@@ -23,6 +23,7 @@ namespace Android.Runtime {
 		public JValue (float value) : this () { f = value; }
 		public JValue (double value) : this () { d = value; }
 		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
+		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
 	public static unsafe class JNIEnv {
@@ -102,6 +103,8 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method) => CallObjectMethod (obj, method, null);
 
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, JValue* args) => Call<IntPtr> (36, obj, method, args);
+
+		public static void CallVoidMethod (IntPtr obj, IntPtr method) => CallVoidMethod (obj, method, null);
 
 		public static void CallVoidMethod (IntPtr obj, IntPtr method, JValue* args)
 		{

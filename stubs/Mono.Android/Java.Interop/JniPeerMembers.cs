@@ -92,6 +92,9 @@ namespace Java.Interop {
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			new JniObjectReference (Call<IntPtr> (36, encodedMember, self, parameters));
 
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			Call<byte> (39, encodedMember, self, parameters) != 0;
+
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<int> (51, encodedMember, self, parameters);
 
@@ -114,6 +117,12 @@ namespace Java.Interop {
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference (JNIEnv.CallStaticObjectMethod (members.Class, members.Id ('s', encodedMember), (JValue*) parameters));
 
+		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
+		{
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) JNIEnv.Fn (143)) (JNIEnv.Env, members.Class, members.Id ('s', encodedMember), (JValue*) parameters);
+			JNIEnv.CheckException ();
+		}
+
 	}
 
 	public sealed unsafe class JniInstanceFields {
@@ -129,6 +138,12 @@ namespace Java.Interop {
 
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) =>
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) JNIEnv.Fn (109)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember), value);
+
+		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
+			new JniObjectReference (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) JNIEnv.Fn (95)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember)));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void>) JNIEnv.Fn (104)) (JNIEnv.Env, self.PeerReference.Handle, members.Id ('f', encodedMember), value.Handle);
 
 	}
 

@@ -10,6 +10,12 @@ public final class StubRules {
 	// Speeds in metres a second.
 	public static final double WALK_SPEED = 1.25, RIDE_SPEED = 4, DRIVE_SPEED = 10, TRUCK_SPEED = 8, BUS_SPEED = 6;
 
+	// Nearby: a user ID is 1 to 32 letters, digits, '_' or '-'; two single uploads of one user are at least 7 s apart.
+	public static final String NEARBY_USER_ID = "[A-Za-z0-9_-]{1,32}";
+	public static final long NEARBY_UPLOAD_INTERVAL_MS = 7000;
+	// Cloud: a table ID is 24 hexadecimal digits.
+	public static final String CLOUD_TABLE_ID = "[0-9a-f]{24}";
+
 	// Great-circle (haversine) distance in metres.
 	public static double distance (LatLonPoint a, LatLonPoint b) {
 		double p1 = Math.toRadians (a.getLatitude ()), p2 = Math.toRadians (b.getLatitude ());
