@@ -34,8 +34,10 @@ namespace Android.Runtime {
 			IntPtr cls = JavaVMHost.Class ("java/util/HashMap");
 			IntPtr map = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"), null);
 			IntPtr put = JNIEnv.GetMethodID (cls, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;");
+			var args = stackalloc JValue [2];
 			foreach (var pair in dictionary) {
-				var args = stackalloc JValue [2] { new JValue (JavaConvert.ToLocalJniHandle (pair.Key)), new JValue (JavaConvert.ToLocalJniHandle (pair.Value)) };
+				args [0] = new JValue (JavaConvert.ToLocalJniHandle (pair.Key));
+				args [1] = new JValue (JavaConvert.ToLocalJniHandle (pair.Value));
 				JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (map, put, args));
 				JNIEnv.DeleteLocalRef (args [0].l);
 				JNIEnv.DeleteLocalRef (args [1].l);
