@@ -1,5 +1,5 @@
 // Stand-in for the AMap search SDK's CloudResult: one page of the items a cloud search found, with the
-// query and bound asked, the count of all matches and the count of pages.
+// query asked, the count of all matches and the count of pages.
 package com.amap.api.services.cloud;
 
 import android.os.Parcel;
@@ -11,14 +11,12 @@ import java.util.ArrayList;
 public class CloudResult extends StubParcelable {
 	public static final Parcelable.Creator<CloudResult> CREATOR = Parcels.creator (CloudResult.class);
 	private CloudSearch.Query query;
-	private CloudSearch.SearchBound bound;
 	private int totalCount;
 	private int pageCount;
 	private ArrayList<CloudItem> clouds;
 
 	CloudResult (CloudSearch.Query query, int totalCount, ArrayList<CloudItem> clouds) {
 		this.query = query;
-		this.bound = query.getBound ();
 		this.totalCount = totalCount;
 		this.pageCount = (totalCount + query.getPageSize () - 1) / query.getPageSize ();
 		this.clouds = clouds;
@@ -29,7 +27,6 @@ public class CloudResult extends StubParcelable {
 	}
 
 	public CloudSearch.Query getQuery () { return query; }
-	public CloudSearch.SearchBound getBound () { return bound; }
 	public int getTotalCount () { return totalCount; }
 	public int getPageCount () { return pageCount; }
 	public ArrayList<CloudItem> getClouds () { return clouds; }
