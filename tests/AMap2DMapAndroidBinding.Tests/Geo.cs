@@ -9,6 +9,7 @@ static class Geo {
 	public static LatLonPoint Tiananmen => new LatLonPoint (39.908722, 116.397499);
 	public static LatLonPoint PekingUniversity => new LatLonPoint (39.992653, 116.310319);
 	public static LatLonPoint Airport => new LatLonPoint (40.079857, 116.603112);
+	public static LatLonPoint Bund => new LatLonPoint (31.240618, 121.490317);
 
 	public static double Metres (LatLonPoint a, LatLonPoint b)
 	{

@@ -343,7 +343,7 @@ namespace Com.Amap.Api.Services.Geocoder
 
 			object sender;
 
-			public IOnGeocodeSearchListenerImplementor (object sender)
+			public unsafe IOnGeocodeSearchListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";

@@ -103,6 +103,8 @@ namespace Android.Runtime {
 
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, JValue* args) => Call<IntPtr> (36, obj, method, args);
 
+		public static void CallVoidMethod (IntPtr obj, IntPtr method) => CallVoidMethod (obj, method, null);
+
 		public static void CallVoidMethod (IntPtr obj, IntPtr method, JValue* args)
 		{
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Fn (63)) (Env, obj, method, args);
@@ -113,6 +115,14 @@ namespace Android.Runtime {
 		internal static T Call<T> (int slot, IntPtr obj, IntPtr method, JValue* args) where T : unmanaged
 		{
 			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, T>) Fn (slot)) (Env, obj, method, args);
+			CheckException ();
+			return r;
+		}
+
+		// CallNonvirtualXMethodA for the return type T (byte for void: the result is not read).
+		internal static T CallNonvirtual<T> (int slot, IntPtr obj, IntPtr cls, IntPtr method, JValue* args) where T : unmanaged
+		{
+			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, T>) Fn (slot)) (Env, obj, cls, method, args);
 			CheckException ();
 			return r;
 		}

@@ -9,7 +9,7 @@ namespace Com.Amap.Api.Services.Interfaces
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.interfaces']/interface[@name='IInputtipsSearch']"
 	[Register ("com/amap/api/services/interfaces/IInputtipsSearch", "", "Com.Amap.Api.Services.Interfaces.IInputtipsSearchInvoker")]
-	public partial interface IInputtipsSearch : global::Java.Interop.IJavaPeerable
+	public partial interface IInputtipsSearch : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
 	{
 		global::Com.Amap.Api.Services.Help.InputtipsQuery? Query {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.interfaces']/interface[@name='IInputtipsSearch']/method[@name='getQuery' and count(parameter)=0]"

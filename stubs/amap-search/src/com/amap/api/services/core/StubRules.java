@@ -17,4 +17,13 @@ public final class StubRules {
 		double h = Math.sin (dp / 2) * Math.sin (dp / 2) + Math.cos (p1) * Math.cos (p2) * Math.sin (dl / 2) * Math.sin (dl / 2);
 		return 2 * EARTH_RADIUS * Math.asin (Math.min (1, Math.sqrt (h)));
 	}
+
+	// The compass direction, among eight and named as AMap names them, in which b lies as seen from a.
+	public static String direction (LatLonPoint a, LatLonPoint b) {
+		double p1 = Math.toRadians (a.getLatitude ()), p2 = Math.toRadians (b.getLatitude ());
+		double dl = Math.toRadians (b.getLongitude () - a.getLongitude ());
+		double bearing = Math.toDegrees (Math.atan2 (Math.sin (dl) * Math.cos (p2), Math.cos (p1) * Math.sin (p2) - Math.sin (p1) * Math.cos (p2) * Math.cos (dl)));
+		String[] names = { "北", "东北", "东", "东南", "南", "西南", "西", "西北" };
+		return names [(int) Math.round ((bearing + 360) % 360 / 45) % 8];
+	}
 }

@@ -1,0 +1,190 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amap.Api.Services.Road {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']"
+	[global::Android.Runtime.Register ("com/amap/api/services/road/Road", DoNotGenerateAcw=true)]
+	public partial class Road : global::Java.Lang.Object, global::Android.OS.IParcelable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/road/Road", typeof (Road));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Road (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static Delegate? cb_getId;
+#pragma warning disable 0169
+		static Delegate GetGetIdHandler ()
+		{
+			if (cb_getId == null)
+				cb_getId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetId);
+			return cb_getId;
+		}
+
+		static IntPtr n_GetId (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Road.Road> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Id);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe string? Id {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/method[@name='getId' and count(parameter)=0]"
+			[Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler")]
+			get {
+				const string __id = "getId.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getName;
+#pragma warning disable 0169
+		static Delegate GetGetNameHandler ()
+		{
+			if (cb_getName == null)
+				cb_getName = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetName);
+			return cb_getName;
+		}
+
+		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Road.Road> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Name);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe string? Name {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/method[@name='getName' and count(parameter)=0]"
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get {
+				const string __id = "getName.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getCenterPoint;
+#pragma warning disable 0169
+		static Delegate GetGetCenterPointHandler ()
+		{
+			if (cb_getCenterPoint == null)
+				cb_getCenterPoint = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCenterPoint);
+			return cb_getCenterPoint;
+		}
+
+		static IntPtr n_GetCenterPoint (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Road.Road> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.CenterPoint);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe global::Com.Amap.Api.Services.Core.LatLonPoint? CenterPoint {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/method[@name='getCenterPoint' and count(parameter)=0]"
+			[Register ("getCenterPoint", "()Lcom/amap/api/services/core/LatLonPoint;", "GetGetCenterPointHandler")]
+			get {
+				const string __id = "getCenterPoint.()Lcom/amap/api/services/core/LatLonPoint;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Core.LatLonPoint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/field[@name='CREATOR']"
+		[Register ("CREATOR")]
+		public static global::Android.OS.IParcelableCreator? Creator {
+			get {
+				const string __id = "CREATOR.Landroid/os/Parcelable$Creator;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_describeContents;
+#pragma warning disable 0169
+		static Delegate GetDescribeContentsHandler ()
+		{
+			if (cb_describeContents == null)
+				cb_describeContents = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_DescribeContents);
+			return cb_describeContents;
+		}
+
+		static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Road.Road> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.DescribeContents ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/method[@name='describeContents' and count(parameter)=0]"
+		[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+		public virtual unsafe int DescribeContents ()
+		{
+			const string __id = "describeContents.()I";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		static Delegate? cb_writeToParcel_Landroid_os_Parcel_I;
+#pragma warning disable 0169
+		static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
+		{
+			if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+				cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_WriteToParcel_Landroid_os_Parcel_I);
+			return cb_writeToParcel_Landroid_os_Parcel_I;
+		}
+
+		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Road.Road> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Android.OS.ParcelableWriteFlags) native_p1;
+			__this.WriteToParcel (p0, p1);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+		{
+			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((int) p1);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+	}
+}
