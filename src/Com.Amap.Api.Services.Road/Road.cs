@@ -116,16 +116,6 @@ namespace Com.Amap.Api.Services.Road {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.amap.api.services.road']/class[@name='Road']/field[@name='CREATOR']"
-		[Register ("CREATOR")]
-		public static global::Android.OS.IParcelableCreator? Creator {
-			get {
-				const string __id = "CREATOR.Landroid/os/Parcelable$Creator;";
-				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
 		static Delegate? cb_describeContents;
 #pragma warning disable 0169
 		static Delegate GetDescribeContentsHandler ()

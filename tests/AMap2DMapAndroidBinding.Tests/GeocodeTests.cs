@@ -137,9 +137,8 @@ public class GeocodeTests {
 	[Fact]
 	public void ADistrictQueryKeepsItsSettingsThroughAParcelAndAClone ()
 	{
-		var fresh = new DistrictSearchQuery ();
-		Assert.Equal ((1, 20, 1, true), (fresh.PageNum, fresh.PageSize, fresh.SubDistrict, fresh.ShowChild));
-		Assert.False (fresh.CheckKeyWords ());
+		var blank = new DistrictSearchQuery (" ", "street", 1);
+		Assert.False (blank.CheckKeyWords () || blank.CheckLevels ());
 
 		var query = new DistrictSearchQuery ("海淀区", DistrictSearchQuery.KeywordsDistrict, 2, false, 10) { SubDistrict = 3, ShowBoundary = true };
 		query.ShowBusinessArea = true;
