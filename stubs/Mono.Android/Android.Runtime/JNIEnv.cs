@@ -120,6 +120,14 @@ namespace Android.Runtime {
 			return r;
 		}
 
+		// CallNonvirtualXMethodA for the return type T (byte for void: the result is not read).
+		internal static T CallNonvirtual<T> (int slot, IntPtr obj, IntPtr cls, IntPtr method, JValue* args) where T : unmanaged
+		{
+			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, T>) Fn (slot)) (Env, obj, cls, method, args);
+			CheckException ();
+			return r;
+		}
+
 		internal static IntPtr CallStaticObjectMethod (IntPtr cls, IntPtr method, JValue* args)
 		{
 			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn (116)) (Env, cls, method, args);
