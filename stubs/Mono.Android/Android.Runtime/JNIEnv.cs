@@ -23,6 +23,7 @@ namespace Android.Runtime {
 		public JValue (float value) : this () { f = value; }
 		public JValue (double value) : this () { d = value; }
 		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
+		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
 	public static unsafe class JNIEnv {
@@ -78,7 +79,7 @@ namespace Android.Runtime {
 
 		internal static IntPtr GetStaticMethodID (IntPtr cls, string name, string sig) => MemberId (113, cls, name, sig);
 
-		internal static IntPtr GetStaticFieldID (IntPtr cls, string name, string sig) => MemberId (144, cls, name, sig);
+		public static IntPtr GetStaticFieldID (IntPtr cls, string name, string sig) => MemberId (144, cls, name, sig);
 
 		static IntPtr MemberId (int slot, IntPtr cls, string name, string sig)
 		{
@@ -90,7 +91,7 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		internal static IntPtr GetStaticObjectField (IntPtr cls, IntPtr field) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (145)) (Env, cls, field);
+		public static IntPtr GetStaticObjectField (IntPtr cls, IntPtr field) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (145)) (Env, cls, field);
 
 		internal static IntPtr NewObject (IntPtr cls, IntPtr ctor, JValue* args)
 		{
@@ -102,6 +103,8 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method) => CallObjectMethod (obj, method, null);
 
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, JValue* args) => Call<IntPtr> (36, obj, method, args);
+
+		public static void CallVoidMethod (IntPtr obj, IntPtr method) => CallVoidMethod (obj, method, null);
 
 		public static void CallVoidMethod (IntPtr obj, IntPtr method, JValue* args)
 		{

@@ -101,6 +101,9 @@ namespace Java.Interop {
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<double> (60, encodedMember, self, parameters);
 
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			Call<byte> (39, encodedMember, self, parameters) != 0;
+
 	}
 
 	public sealed unsafe class JniStaticMethods {

@@ -1160,7 +1160,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_getBusMode;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetBusModeHandler ()
 			{
@@ -1189,7 +1188,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getShareFromAndTo;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetShareFromAndToHandler ()
 			{
@@ -1270,7 +1268,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_getDrivingMode;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetDrivingModeHandler ()
 			{
@@ -1299,7 +1296,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getShareFromAndTo;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetShareFromAndToHandler ()
 			{
@@ -1381,7 +1377,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_getFrom;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetFromHandler ()
 			{
@@ -1410,7 +1405,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getFromName;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetFromNameHandler ()
 			{
@@ -1427,7 +1421,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_setFromName_Ljava_lang_String_;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetSetFromName_Ljava_lang_String_Handler ()
 			{
@@ -1469,7 +1462,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getTo;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetToHandler ()
 			{
@@ -1498,7 +1490,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getToName;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetToNameHandler ()
 			{
@@ -1515,7 +1506,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_setToName_Ljava_lang_String_;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetSetToName_Ljava_lang_String_Handler ()
 			{
@@ -1609,7 +1599,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_getFromAndTo;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetFromAndToHandler ()
 			{
@@ -1638,7 +1627,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getNaviMode;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetNaviModeHandler ()
 			{
@@ -1719,7 +1707,6 @@ namespace Com.Amap.Api.Services.Share {
 
 			static Delegate? cb_getShareFromAndTo;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetShareFromAndToHandler ()
 			{
@@ -1748,7 +1735,6 @@ namespace Com.Amap.Api.Services.Share {
 			}
 		static Delegate? cb_getWalkMode;
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			static Delegate GetGetWalkModeHandler ()
 			{

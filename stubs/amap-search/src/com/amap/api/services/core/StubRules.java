@@ -17,4 +17,26 @@ public final class StubRules {
 		double h = Math.sin (dp / 2) * Math.sin (dp / 2) + Math.cos (p1) * Math.cos (p2) * Math.sin (dl / 2) * Math.sin (dl / 2);
 		return 2 * EARTH_RADIUS * Math.asin (Math.min (1, Math.sqrt (h)));
 	}
+
+	// Share search: a short URL is this host followed by a code computed from what was asked.
+	public static final String SHARE_HOST = "https://surl.amap.com/";
+	static final String BASE62 = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
+
+	// The short URL of a query given as its fields: their 64-bit FNV-1a hash, in base 62.
+	public static String shortUrl (Object... fields) {
+		long h = 0xcbf29ce484222325L;
+		for (byte b : java.util.Arrays.deepToString (fields).getBytes (java.nio.charset.StandardCharsets.UTF_8)) {
+			h ^= b & 0xff;
+			h *= 0x100000001b3L;
+		}
+		StringBuilder code = new StringBuilder ();
+		do {
+			code.append (BASE62.charAt ((int) Long.remainderUnsigned (h, 62)));
+			h = Long.divideUnsigned (h, 62);
+		} while (h != 0);
+		return SHARE_HOST + code.reverse ();
+	}
+
+	// Charge-station search: the places whose type code starts with this are charging places.
+	public static final String CHARGE_STATION_TYPECODE = "0111";
 }
