@@ -16,15 +16,25 @@ public class ShareWeatherChargeTests {
 	static ShareSearch.ShareFromAndTo FromAndTo (LatLonPoint? from, LatLonPoint? to) =>
 		new ShareSearch.ShareFromAndTo (from, to) { FromName = "天安门", ToName = "首都机场" };
 
-	// One query of each kind, all with the same ends; mode picks the route or navigation mode.
-	static Dictionary<string, Func<ShareSearch, string>> Shares (int mode, LatLonPoint? from) => new () {
-		["location"] = s => s.SearchLocationShareUrl (new LatLonSharePoint (39.908722, 116.397499 + mode, "天安门")),
-		["poi"] = s => s.SearchPoiShareUrl (new PoiItem ("B000A8UIN8", from, "天安门", "东长安街" + mode)),
-		["bus"] = s => s.SearchBusRouteShareUrl (new ShareSearch.ShareBusRouteQuery (FromAndTo (from, Geo.Airport), mode)),
-		["drive"] = s => s.SearchDrivingRouteShareUrl (new ShareSearch.ShareDrivingRouteQuery (FromAndTo (from, Geo.Airport), mode)),
-		["walk"] = s => s.SearchWalkRouteShareUrl (new ShareSearch.ShareWalkRouteQuery (FromAndTo (from, Geo.Airport), mode)),
-		["navi"] = s => s.SearchNaviShareUrl (new ShareSearch.ShareNaviQuery (FromAndTo (from, Geo.Airport), mode)),
-	};
+	// One query of each kind, with its search and its Asyn twin; n changes each query (the routes' mode,
+	// the point's longitude, the place's address).
+	static Dictionary<string, (Func<ShareSearch, string> Search, Action<ShareSearch> Asyn)> Shares (int n)
+	{
+		var point = new LatLonSharePoint (39.908722, 116.397499 + n, "天安门");
+		var poi = new PoiItem ("B000A8UIN8", Geo.Tiananmen, "天安门", "东长安街" + n);
+		var bus = new ShareSearch.ShareBusRouteQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), n);
+		var drive = new ShareSearch.ShareDrivingRouteQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), n);
+		var walk = new ShareSearch.ShareWalkRouteQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), n);
+		var navi = new ShareSearch.ShareNaviQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), n);
+		return new () {
+			["location"] = (s => s.SearchLocationShareUrl (point), s => s.SearchLocationShareUrlAsyn (point)),
+			["poi"] = (s => s.SearchPoiShareUrl (poi), s => s.SearchPoiShareUrlAsyn (poi)),
+			["bus"] = (s => s.SearchBusRouteShareUrl (bus), s => s.SearchBusRouteShareUrlAsyn (bus)),
+			["drive"] = (s => s.SearchDrivingRouteShareUrl (drive), s => s.SearchDrivingRouteShareUrlAsyn (drive)),
+			["walk"] = (s => s.SearchWalkRouteShareUrl (walk), s => s.SearchWalkRouteShareUrlAsyn (walk)),
+			["navi"] = (s => s.SearchNaviShareUrl (navi), s => s.SearchNaviShareUrlAsyn (navi)),
+		};
+	}
 
 	class ShareListener : Java.Lang.Object, ShareSearch.IOnShareSearchListener {
 		public readonly Dictionary<string, TaskCompletionSource<(string? url, int code)>> Done =
@@ -42,48 +52,38 @@ public class ShareWeatherChargeTests {
 	public void ShareUrlsAreShortUrlsComputedFromTheQuery ()
 	{
 		var search = new ShareSearch (Application.Context);
-		var first = Shares (ShareSearch.DrivingDefault, Geo.Tiananmen).ToDictionary (q => q.Key, q => q.Value (search));
-		var again = Shares (ShareSearch.DrivingDefault, Geo.Tiananmen).ToDictionary (q => q.Key, q => q.Value (search));
-		var other = Shares (ShareSearch.DrivingSaveMoney, Geo.Tiananmen).ToDictionary (q => q.Key, q => q.Value (search));
+		var first = Shares (ShareSearch.DrivingDefault).ToDictionary (q => q.Key, q => q.Value.Search (search));
+		var again = Shares (ShareSearch.DrivingDefault).ToDictionary (q => q.Key, q => q.Value.Search (search));
+		var other = Shares (ShareSearch.DrivingSaveMoney).ToDictionary (q => q.Key, q => q.Value.Search (search));
 
 		Assert.All (first.Values, url => Assert.Matches ("^" + ShareHost + "[0-9A-Za-z]+$", url));
 		Assert.Equal (first, again);
-		Assert.All (first.Keys, k => Assert.NotEqual (first [k], other [k]));
 		Assert.Equal (12, first.Values.Concat (other.Values).Distinct ().Count ());
 	}
 
 	[Fact]
-	public void ShareAsynTwinsReportTheirUrlThroughTheEventAndTheCallersListener ()
+	public void ShareAsynTwinsReportTheirUrlThroughTheirEventsAndTheCallersListener ()
 	{
+		var shares = Shares (ShareSearch.NaviAvoidCongestion);
+		var events = new ShareListener ();
 		var search = new ShareSearch (Application.Context);
-		var point = new LatLonSharePoint (39.992653, 116.310319, "北京大学");
-		var walk = new ShareSearch.ShareWalkRouteQuery (FromAndTo (Geo.PekingUniversity, Geo.Tiananmen), 0);
-		var fromEvent = new TaskCompletionSource<ShareSearch.LocationShareUrlSearchedEventArgs> ();
-		search.LocationShareUrlSearched += (s, e) => fromEvent.TrySetResult (e);
-		search.SearchLocationShareUrlAsyn (point);
-		var e = Geo.Wait (fromEvent);
-		Assert.Equal (AMapException.CodeAmapSuccess, e.P1);
-		Assert.Equal (search.SearchLocationShareUrl (point), e.P0);
+		search.LocationShareUrlSearched += (s, e) => events.OnLocationShareUrlSearched (e.P0, e.P1);
+		search.PoiShareUrlSearched += (s, e) => events.OnPoiShareUrlSearched (e.P0, e.P1);
+		search.BusRouteShareUrlSearched += (s, e) => events.OnBusRouteShareUrlSearched (e.P0, e.P1);
+		search.DrivingRouteShareUrlSearched += (s, e) => events.OnDrivingRouteShareUrlSearched (e.P0, e.P1);
+		search.WalkRouteShareUrlSearched += (s, e) => events.OnWalkRouteShareUrlSearched (e.P0, e.P1);
+		search.NaviShareUrlSearched += (s, e) => events.OnNaviShareUrlSearched (e.P0, e.P1);
+		var own = new ShareListener ();
+		var other = new ShareSearch (Application.Context);
+		other.SetOnShareSearchListener (own);
+		foreach (var share in shares.Values) {
+			share.Asyn (search);
+			share.Asyn (other);
+		}
 
-		var listener = new ShareListener ();
-		search.SetOnShareSearchListener (listener);
-		var poi = new PoiItem ("B000A7O1CU", Geo.PekingUniversity, "北京大学", "颐和园路5号");
-		var bus = new ShareSearch.ShareBusRouteQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), ShareSearch.BusComfortable);
-		var drive = new ShareSearch.ShareDrivingRouteQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), ShareSearch.DrivingNoHighWay);
-		var navi = new ShareSearch.ShareNaviQuery (FromAndTo (Geo.Tiananmen, Geo.Airport), ShareSearch.NaviAvoidCongestion);
-		search.SearchLocationShareUrlAsyn (point);
-		search.SearchPoiShareUrlAsyn (poi);
-		search.SearchBusRouteShareUrlAsyn (bus);
-		search.SearchDrivingRouteShareUrlAsyn (drive);
-		search.SearchWalkRouteShareUrlAsyn (walk);
-		search.SearchNaviShareUrlAsyn (navi);
-		var expected = new Dictionary<string, string> {
-			["location"] = e.P0!, ["poi"] = search.SearchPoiShareUrl (poi), ["bus"] = search.SearchBusRouteShareUrl (bus),
-			["drive"] = search.SearchDrivingRouteShareUrl (drive), ["walk"] = search.SearchWalkRouteShareUrl (walk),
-			["navi"] = search.SearchNaviShareUrl (navi),
-		};
-		foreach (var (kind, done) in listener.Done)
-			Assert.Equal ((expected [kind], AMapException.CodeAmapSuccess), Geo.Wait (done));
+		foreach (var listener in new[] { events, own })
+			foreach (var (kind, done) in listener.Done)
+				Assert.Equal ((shares [kind].Search (search), AMapException.CodeAmapSuccess), Geo.Wait (done));
 	}
 
 	static WeatherSearch Weather (string city, int type)
