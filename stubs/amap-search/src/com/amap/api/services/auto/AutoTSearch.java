@@ -1,7 +1,8 @@
 // Stand-in for the AMap search SDK's AutoTSearch: the charge-station search. It reads the charging
 // places (type code StubRules.CHARGE_STATION_TYPECODE…) of amap-data.tsv: those within the query's
 // range of its point and/or in its city (or adcode), matching its keywords and the type codes its
-// FilterBox's classifyV2Data names ("|"-separated), nearest first, paged by page number and size.
+// FilterBox's classifyV2Data names ("|"-separated), nearest first when a point is given, paged by page
+// number and size. A query with neither point nor city (or adcode) is an invalid parameter.
 package com.amap.api.services.auto;
 
 import android.content.Context;

@@ -7,12 +7,11 @@ import android.os.Parcelable;
 import com.amap.api.services.core.Parcels;
 import com.amap.api.services.core.StubParcelable;
 
-public class WeatherSearchQuery extends StubParcelable implements Cloneable {
+public class WeatherSearchQuery extends StubParcelable {
 	public static final Parcelable.Creator<WeatherSearchQuery> CREATOR = Parcels.creator (WeatherSearchQuery.class);
 	public static final int WEATHER_TYPE_LIVE = 1;
-	public static final int WEATHER_TYPE_FORECAST = 2;
 	private String city;
-	private int type = WEATHER_TYPE_LIVE;
+	private int type;
 
 	public WeatherSearchQuery (String city, int type) {
 		this.city = city;
@@ -25,9 +24,4 @@ public class WeatherSearchQuery extends StubParcelable implements Cloneable {
 
 	public String getCity () { return city; }
 	public int getType () { return type; }
-
-	@Override
-	public WeatherSearchQuery clone () {
-		return Parcels.copy (this);
-	}
 }
