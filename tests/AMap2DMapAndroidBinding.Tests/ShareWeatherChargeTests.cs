@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.OS;
 using Com.Amap.Api.Services.Auto;
 using Com.Amap.Api.Services.Core;
 using Com.Amap.Api.Services.Share;
@@ -188,6 +189,22 @@ public class ShareWeatherChargeTests {
 		Assert.Equal (3, page2.Count);
 		Assert.Equal (new[] { all.Pois! [2].PoiId }, page2.Pois!.Select (p => p.PoiId));
 		Assert.Equal ("蔚来三里屯换电站", all.Pois [2].Title);
+	}
+
+	[Fact]
+	public void AChargeStationQuerySurvivesAParcelAndAClone ()
+	{
+		var query = new AutoTSearch.Query { LatLonPoint = Geo.Airport, City = "北京市", Qii = true, PageSize = 3, FilterBox = new AutoTSearch.FilterBox { ClassifyV2Data = "011100" } };
+		var parcel = Parcel.Obtain ();
+		query.WriteToParcel (parcel, ParcelableWriteFlags.None);
+		parcel.SetDataPosition (0);
+		var read = (AutoTSearch.Query) AutoTSearch.Query.Creator!.CreateFromParcel (parcel)!;
+
+		foreach (var copy in new[] { read, query.Clone () }) {
+			Assert.Equal (("北京市", true, 3, 1), (copy.City, copy.Qii, copy.PageSize, copy.PageNum));
+			Assert.Equal (Geo.Airport.Latitude, copy.LatLonPoint!.Latitude);
+			Assert.Equal ("011100", copy.FilterBox!.Clone ().ClassifyV2Data);
+		}
 	}
 
 	[Fact]
