@@ -59,7 +59,7 @@ public class GeocodeTests {
 	{
 		var search = new GeocodeSearch (Application.Context);
 		var inBeijing = search.GetFromLocationName (new GeocodeQuery ("东城区", "北京市"))!;
-		Assert.Equal (new[] { 39.908722, 39.916345, 39.902771, 39.914031 }, inBeijing.Select (a => a.LatLonPoint!.Latitude));
+		Assert.Equal (new[] { 39.908722, 39.916345, 39.902771, 39.914031, 39.910412 }, inBeijing.Select (a => a.LatLonPoint!.Latitude));
 		Assert.Empty (search.GetFromLocationName (new GeocodeQuery ("东城区", "上海"))!);
 		Assert.Equal ("上海市", Assert.Single (search.GetFromLocationName (new GeocodeQuery ("中山东一路", null))!).City);
 	}

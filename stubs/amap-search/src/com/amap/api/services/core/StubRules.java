@@ -32,4 +32,25 @@ public final class StubRules {
 		String[] names = { "北", "东北", "东", "东南", "南", "西南", "西", "西北" };
 		return names [(int) Math.round ((bearing + 360) % 360 / 45) % 8];
 	}
+	// Share search: a short URL is this host followed by a code computed from what was asked.
+	public static final String SHARE_HOST = "https://surl.amap.com/";
+	static final String BASE62 = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
+
+	// The short URL of a query given as its fields: their 64-bit FNV-1a hash, in base 62.
+	public static String shortUrl (Object... fields) {
+		long h = 0xcbf29ce484222325L;
+		for (byte b : java.util.Arrays.deepToString (fields).getBytes (java.nio.charset.StandardCharsets.UTF_8)) {
+			h ^= b & 0xff;
+			h *= 0x100000001b3L;
+		}
+		StringBuilder code = new StringBuilder ();
+		do {
+			code.append (BASE62.charAt ((int) Long.remainderUnsigned (h, 62)));
+			h = Long.divideUnsigned (h, 62);
+		} while (h != 0);
+		return SHARE_HOST + code.reverse ();
+	}
+
+	// Charge-station search: the places whose type code starts with this are charging places.
+	public static final String CHARGE_STATION_TYPECODE = "0111";
 }
