@@ -604,10 +604,10 @@ namespace Com.Amap.Api.Services.Poisearch
         [Register("com/amap/api/services/poisearch/PoiSearch$OnPoiSearchListener", "", "Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker")]
         public interface IOnPoiSearchListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
         {
-            [Register("onPoiItemSearched", "(Lcom/amap/api/services/core/PoiItem;I)V", "GetOnPoiItemSearched_Lcom_amap_api_services_core_PoiItem_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, NordaTro")]
+            [Register("onPoiItemSearched", "(Lcom/amap/api/services/core/PoiItem;I)V", "GetOnPoiItemSearched_Lcom_amap_api_services_core_PoiItem_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, AMap2DMapAndroidBinding")]
             void OnPoiItemSearched(global::Com.Amap.Api.Services.Core.PoiItem? p0, int p1);
 
-            [Register("onPoiSearched", "(Lcom/amap/api/services/poisearch/PoiResult;I)V", "GetOnPoiSearched_Lcom_amap_api_services_poisearch_PoiResult_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, NordaTro")]
+            [Register("onPoiSearched", "(Lcom/amap/api/services/poisearch/PoiResult;I)V", "GetOnPoiSearched_Lcom_amap_api_services_poisearch_PoiResult_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, AMap2DMapAndroidBinding")]
             void OnPoiSearched(global::Com.Amap.Api.Services.Poisearch.PoiResult? p0, int p1);
         }
 
@@ -658,7 +658,7 @@ namespace Com.Amap.Api.Services.Poisearch
         {
             object? sender;
 
-            public IOnPoiSearchListenerImplementor(object? sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnPoiSearchListenerImplementor(object? sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

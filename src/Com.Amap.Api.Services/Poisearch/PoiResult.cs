@@ -7,7 +7,7 @@ using System.Collections.Generic;
 namespace Com.Amap.Api.Services.Poisearch
 {
     [Register("com/amap/api/services/poisearch/PoiResult", DoNotGenerateAcw = true)]
-    public sealed class PoiResult : Java.Lang.Object
+    public sealed unsafe class PoiResult : Java.Lang.Object
     {
         internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
 

@@ -23,6 +23,7 @@ namespace Android.Runtime {
 		public JValue (float value) : this () { f = value; }
 		public JValue (double value) : this () { d = value; }
 		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
+		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
 	public static unsafe class JNIEnv {
@@ -103,6 +104,8 @@ namespace Android.Runtime {
 
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, JValue* args) => Call<IntPtr> (36, obj, method, args);
 
+		public static void CallVoidMethod (IntPtr obj, IntPtr method) => CallVoidMethod (obj, method, null);
+
 		public static void CallVoidMethod (IntPtr obj, IntPtr method, JValue* args)
 		{
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Fn (63)) (Env, obj, method, args);
@@ -113,6 +116,13 @@ namespace Android.Runtime {
 		internal static T Call<T> (int slot, IntPtr obj, IntPtr method, JValue* args) where T : unmanaged
 		{
 			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, T>) Fn (slot)) (Env, obj, method, args);
+			CheckException ();
+			return r;
+		}
+
+		internal static T CallNonvirtual<T> (int slot, IntPtr obj, IntPtr cls, IntPtr method, JValue* args) where T : unmanaged
+		{
+			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, T>) Fn (slot)) (Env, obj, cls, method, args);
 			CheckException ();
 			return r;
 		}

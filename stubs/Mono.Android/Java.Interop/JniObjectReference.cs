@@ -20,11 +20,13 @@ namespace Java.Interop {
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] float f;
 		[FieldOffset (0)] double d;
+		[FieldOffset (0)] byte z;
 
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
+		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
 		public JniArgumentValue (IJavaPeerable? value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 

@@ -101,6 +101,19 @@ namespace Java.Interop {
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<double> (60, encodedMember, self, parameters);
 
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			Call<byte> (39, encodedMember, self, parameters) != 0;
+
+		// CallNonvirtualXMethodA: the method as this class declares it.
+		T CallNonvirtual<T> (int slot, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) where T : unmanaged =>
+			JNIEnv.CallNonvirtual<T> (slot, self.PeerReference.Handle, members.Class, members.Id ('m', encodedMember), (JValue*) parameters);
+
+		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			new JniObjectReference (CallNonvirtual<IntPtr> (66, encodedMember, self, parameters));
+
+		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			CallNonvirtual<int> (81, encodedMember, self, parameters);
+
 	}
 
 	public sealed unsafe class JniStaticMethods {

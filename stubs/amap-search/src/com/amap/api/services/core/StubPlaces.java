@@ -36,6 +36,19 @@ public final class StubPlaces {
 			return c == null || c.isEmpty () || city.equals (c) || city.equals (c + "市") || cityCode.equals (c) || adCode.equals (c);
 		}
 
+		// The place is of one of the types, given by name or type code and parted by '|'; none or "" is every
+		// type. A six-digit code ending in 00 or 0000 stands for its whole category (010100: every 0101xx).
+		public boolean ofType (String types) {
+			if (types == null || types.isEmpty ())
+				return true;
+			for (String t : types.split ("\\|")) {
+				String code = t.matches ("\\d{6}") ? t.replaceFirst ("(00){1,2}$", "") : null;
+				if (!t.isEmpty () && (type.contains (t) || code != null && typeCode.startsWith (code)))
+					return true;
+			}
+			return false;
+		}
+
 		public PoiItem toPoiItem (LatLonPoint centre) {
 			PoiItem item = new PoiItem (id, point, name, address);
 			item.setTypeDes (type);
@@ -43,6 +56,15 @@ public final class StubPlaces {
 			item.setCityName (city);
 			item.setAdCode (adCode);
 			item.setTel (tel);
+			if (centre != null)
+				item.setDistance ((int) Math.round (StubRules.distance (centre, point)));
+			return item;
+		}
+
+		public PoiItemV2 toPoiItemV2 (LatLonPoint centre) {
+			PoiItemV2 item = new PoiItemV2 (id, point, name, address);
+			item.setTypeDes (type);
+			item.setTypeCode (typeCode);
 			if (centre != null)
 				item.setDistance ((int) Math.round (StubRules.distance (centre, point)));
 			return item;
