@@ -9,6 +9,7 @@ import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
 import com.amap.api.services.core.PoiItemV2;
+import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubPlaces.Place;
 import java.util.ArrayList;
 import java.util.List;
@@ -85,7 +86,8 @@ public class PoiSearchV2 {
 	}
 
 	// The extra fields a result is to show, as a sum of the flags below.
-	public static class ShowFields {
+	public static class ShowFields extends StubParcelable {
+		public static final Parcelable.Creator<ShowFields> CREATOR = Parcels.creator (ShowFields.class);
 		public static final int DEFAULT = 0;
 		public static final int CHILDREN = 1;
 		public static final int BUSINESS = 2;
@@ -97,6 +99,10 @@ public class PoiSearchV2 {
 
 		public ShowFields (int value) {
 			this.value = value;
+		}
+
+		protected ShowFields (Parcel in) {
+			Parcels.read (this, in);
 		}
 
 		public int getValue () { return value; }
