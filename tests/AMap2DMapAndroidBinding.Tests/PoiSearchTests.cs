@@ -12,18 +12,18 @@ using Com.Amap.Api.Services.Routepoisearch;
 namespace AMap2DMapAndroidBinding.Tests;
 
 public class PoiSearchTests {
-	// Places of amap-data.tsv, in its order: three gas stations in Beijing (and one in Shanghai), the first two and
-	// a toilet near the road from Beijing station to the airport.
+	// Places of amap-data.tsv (station 2 stands before station 1 there): three gas stations in Beijing and one in
+	// Shanghai; stations 1 and 2 and a toilet lie near the straight road from Beijing station to the airport.
 	const string GasStation1 = "B0FFH1GS01", GasStation2 = "B0FFH1GS02", GasStation3 = "B0FFH1GS03", Toilet = "B0FFH1WC01";
 	const string PekingUniversity = "B000A7O1CU";
 
 	static LatLonPoint GasStation1Point => new LatLonPoint (39.955081, 116.481436);
 	static LatLonPoint GasStation3Point => new LatLonPoint (39.940500, 116.355000);
 
-	// The least great-circle distance from p to points along the segment a-b, a metre or so apart.
+	// The least great-circle distance from p to points along the segment a-b, ten metres or so apart.
 	static double MetresToSegment (LatLonPoint p, LatLonPoint a, LatLonPoint b)
 	{
-		int n = (int) Geo.Metres (a, b);
+		int n = (int) Geo.Metres (a, b) / 10;
 		return Enumerable.Range (0, n + 1).Min (i => Geo.Metres (p, new LatLonPoint (
 			a.Latitude + (b.Latitude - a.Latitude) * i / n, a.Longitude + (b.Longitude - a.Longitude) * i / n)));
 	}
