@@ -95,6 +95,9 @@ namespace Java.Interop {
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<int> (51, encodedMember, self, parameters);
 
+		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			Call<long> (54, encodedMember, self, parameters);
+
 		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<float> (57, encodedMember, self, parameters);
 
