@@ -249,6 +249,7 @@ namespace Com.Amap.Api.Services.Route
     WeakReference? weak_implementor_SetOnRoutePlanSearchListener;
     WeakReference? weak_implementor_SetOnTruckRouteSearchListener;
     WeakReference? weak_implementor_SetRouteSearchListener;
+    static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearch", typeof (RouteSearch));
 
     internal static new IntPtr class_ref {
       get {

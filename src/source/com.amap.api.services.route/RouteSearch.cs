@@ -6,13 +6,13 @@ using Com.Amap.Api.Services.Core;
 using Java.Interop;
 
 namespace Com.Amap.Api.Services.Route {
-	[Register ("com/amap/api/services/route/RouteSearch", DoNotGenerateAcw=true)]
 	public partial class RouteSearch : Java.Lang.Object {
 
 		[Register ("com/amap/api/services/route/RouteSearch$DriveRouteQuery", DoNotGenerateAcw=true)]
 		public partial class DriveRouteQuery : Java.Lang.Object, IParcelable, Java.Lang.ICloneable {
 
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearch$DriveRouteQuery", typeof (RouteSearch.DriveRouteQuery));
+	static Delegate? cb_getFromAndTo, cb_hasAvoidRoad, cb_hasAvoidpolygons, cb_hasPassPoint, cb_getMode, cb_getPassedByPoints, cb_getPassedPointStr, cb_isUseFerry, cb_setUseFerry_Z, cb_clone, cb_describeContents, cb_writeToParcel_Landroid_os_Parcel_I;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearch.DriveRouteQuery']/method[@name='getExtensions' and count(parameter)=0]"
 			public virtual unsafe string? Extensions {

@@ -23,6 +23,7 @@ namespace Android.Runtime {
 		public JValue (float value) : this () { f = value; }
 		public JValue (double value) : this () { d = value; }
 		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
+		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
 	public static unsafe class JNIEnv {

@@ -95,6 +95,9 @@ namespace Java.Interop {
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<int> (51, encodedMember, self, parameters);
 
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			Call<byte> (39, encodedMember, self, parameters) != 0;
+
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<long> (54, encodedMember, self, parameters);
 

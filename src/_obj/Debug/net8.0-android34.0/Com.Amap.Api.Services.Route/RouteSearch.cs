@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Amap.Api.Services.Route {
 	public partial class RouteSearch {
-		[global::Android.Runtime.Register ("com/amap/api/services/route/RouteSearch$RideRouteQuery", DoNotGenerateAcw=true)]
 		public partial class RideRouteQuery : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Lang.ICloneable {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearch$RideRouteQuery", typeof (global::Com.Amap.Api.Services.Route.RouteSearch.RideRouteQuery));
 

@@ -371,6 +371,11 @@ namespace Com.Amap.Api.Services.Route {
 			}
 		}
 
+		global::Com.Amap.Api.Services.Route.RouteSearch.IOnRouteSearchListenerImplementor __CreateIOnRouteSearchListenerImplementor ()
+		{
+			return new global::Com.Amap.Api.Services.Route.RouteSearch.IOnRouteSearchListenerImplementor (this);
+		}
+
 		[global::System.Obsolete ("deprecated")]
 		[Register ("calculateDriveRouteAsyn", "(Lcom/amap/api/services/route/RouteSearch$DriveRouteQuery;)V", "GetCalculateDriveRouteAsyn_Lcom_amap_api_services_route_RouteSearch_DriveRouteQuery_Handler")]
 		public virtual unsafe void CalculateDriveRouteAsyn (global::Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery? p0)
