@@ -9,6 +9,8 @@ static class Geo {
 	public static LatLonPoint Tiananmen => new LatLonPoint (39.908722, 116.397499);
 	public static LatLonPoint PekingUniversity => new LatLonPoint (39.992653, 116.310319);
 	public static LatLonPoint Airport => new LatLonPoint (40.079857, 116.603112);
+	public static LatLonPoint BeijingStation => new LatLonPoint (39.902771, 116.427287);
+	public static LatLonPoint ChinaWorld => new LatLonPoint (39.909914, 116.459612);
 
 	public static double Metres (LatLonPoint a, LatLonPoint b)
 	{
