@@ -11,6 +11,8 @@ static class Geo {
 	public static LatLonPoint Airport => new LatLonPoint (40.079857, 116.603112);
 	public static LatLonPoint BeijingStation => new LatLonPoint (39.902771, 116.427287);
 	public static LatLonPoint ChinaWorld => new LatLonPoint (39.909914, 116.459612);
+	public static LatLonPoint Bund => new LatLonPoint (31.240618, 121.490317);
+	public static LatLonPoint Fudan => new LatLonPoint (31.297874, 121.503532);
 
 	public static double Metres (LatLonPoint a, LatLonPoint b)
 	{

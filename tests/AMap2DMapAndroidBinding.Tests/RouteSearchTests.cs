@@ -139,6 +139,25 @@ public class RouteSearchTests {
 	}
 
 	[Fact]
+	public void BusRouteRidesALineOfTheQuerysCityEitherWay ()
+	{
+		var search = new RouteSearch (Application.Context);
+		RouteBusLineItem? Line (LatLonPoint from, LatLonPoint to, string city) =>
+			search.CalculateBusRoute (new RouteSearch.BusRouteQuery (Ends (from, to), RouteSearch.BusDefault, city, 0))!.Paths.SingleOrDefault ()?.Steps [0].BusLine;
+
+		var shanghai = Line (Geo.Bund, Geo.Fudan, "021")!;
+		Assert.Equal ("55路", shanghai.BusLineName);
+		Assert.Equal (new[] { "四川北路", "鲁迅公园" }, shanghai.PassStations!.Select (s => s.BusStationName));
+		Assert.Null (Line (Geo.Bund, Geo.Fudan, "北京"));
+
+		var back = Line (Geo.ChinaWorld, Geo.Tiananmen, "北京市")!;
+		Assert.Equal ("国贸", back.DepartureBusStation!.BusStationName);
+		Assert.Equal ("建国门", back.PassStations! [0].BusStationName);
+		Assert.Equal (back.PassStations.Count, back.PassStationNum);
+		Assert.Equal ("332路", Line (Geo.PekingUniversity, new LatLonPoint (39.9397, 116.3395), "北京")!.BusLineName);
+	}
+
+	[Fact]
 	public void TruckRouteGoesAtTruckSpeedAndPaysTolls ()
 	{
 		var search = new RouteSearch (Application.Context);

@@ -21,9 +21,6 @@ public class RouteSearchCity extends StubParcelable {
 	}
 
 	public String getSearchCityName () { return searchCityName; }
-	public void setSearchCityName (String searchCityName) { this.searchCityName = searchCityName; }
 	public String getSearchCityAdCode () { return searchCityAdCode; }
-	public void setSearchCityAdCode (String searchCityAdCode) { this.searchCityAdCode = searchCityAdCode; }
 	public List<District> getDistricts () { return districts; }
-	public void setDistricts (List<District> districts) { this.districts = districts; }
 }

@@ -22,9 +22,6 @@ public class TMC extends StubParcelable {
 	}
 
 	public int getDistance () { return distance; }
-	public void setDistance (int distance) { this.distance = distance; }
 	public String getStatus () { return status; }
-	public void setStatus (String status) { this.status = status; }
 	public List<LatLonPoint> getPolyline () { return polyline; }
-	public void setPolyline (List<LatLonPoint> polyline) { this.polyline = polyline; }
 }
