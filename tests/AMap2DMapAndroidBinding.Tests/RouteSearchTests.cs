@@ -10,9 +10,14 @@ namespace AMap2DMapAndroidBinding.Tests;
 public class RouteSearchTests {
 	class Listener : Java.Lang.Object, RouteSearch.IOnRouteSearchListener {
 		public readonly TaskCompletionSource<(Java.Lang.Object? result, int code)> Done = new ();
+		public int Thread;
 
 		public void OnBusRouteSearched (BusRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
-		public void OnDriveRouteSearched (DriveRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
+		public void OnDriveRouteSearched (DriveRouteResult? p0, int p1)
+		{
+			Thread = Environment.CurrentManagedThreadId;
+			Done.TrySetResult ((p0, p1));
+		}
 		public void OnRideRouteSearched (RideRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
 		public void OnWalkRouteSearched (WalkRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
 	}
@@ -63,6 +68,7 @@ public class RouteSearchTests {
 		var (found, code) = Geo.Wait (listener.Done);
 		Assert.Equal (AMapException.CodeAmapSuccess, code);
 		Assert.Equal (2, ((DriveRouteResult) found!).Paths.Single ().Steps!.Count);
+		Assert.NotEqual (Environment.CurrentManagedThreadId, listener.Thread);
 	}
 
 	[Fact]
@@ -229,11 +235,9 @@ public class RouteSearchTests {
 				() => search.CalculateBusRoute (bus), () => search.CalculateTruckRoute (truck), () => search.CalculateDrivePlan (plan) })
 			Assert.Equal (AMapException.CodeAmapClientInvalidParameter, Assert.Throws<AMapException> (call).ErrorCode);
 
-		var listener = new Listener ();
-		search.SetRouteSearchListener (listener);
 		foreach (var asyn in new Action[] { () => search.CalculateDriveRouteAsyn (drive), () => search.CalculateWalkRouteAsyn (walk),
 				() => search.CalculateRideRouteAsyn (ride), () => search.CalculateBusRouteAsyn (bus) }) {
-			listener = new Listener ();
+			var listener = new Listener ();
 			search.SetRouteSearchListener (listener);
 			asyn ();
 			Assert.Equal ((null, AMapException.CodeAmapClientInvalidParameter), Geo.Wait (listener.Done));
