@@ -28,7 +28,5 @@ namespace Com.Amap.Api.Services.Route {
 		protected DrivePlanPath (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-
 	}
 }

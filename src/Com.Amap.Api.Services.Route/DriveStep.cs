@@ -144,7 +144,5 @@ namespace Com.Amap.Api.Services.Route {
 				}
 			}
 		}
-
-
 	}
 }

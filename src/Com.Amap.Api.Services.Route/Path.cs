@@ -147,7 +147,5 @@ namespace Com.Amap.Api.Services.Route {
 				global::System.GC.KeepAlive (p0);
 			}
 		}
-
-
 	}
 }

@@ -171,8 +171,6 @@ namespace Com.Amap.Api.Services.Route {
 					}
 				}
 			}
-
-
 		}
 	}
 }

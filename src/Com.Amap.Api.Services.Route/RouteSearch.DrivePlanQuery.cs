@@ -199,8 +199,6 @@ namespace Com.Amap.Api.Services.Route {
 					}
 				}
 			}
-
-
 		}
 	}
 }

@@ -115,7 +115,5 @@ namespace Com.Amap.Api.Services.Route {
 				}
 			}
 		}
-
-
 	}
 }

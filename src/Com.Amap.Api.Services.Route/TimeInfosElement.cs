@@ -86,7 +86,5 @@ namespace Com.Amap.Api.Services.Route {
 				}
 			}
 		}
-
-
 	}
 }

@@ -57,7 +57,5 @@ namespace Com.Amap.Api.Services.Route {
 				}
 			}
 		}
-
-
 	}
 }
