@@ -11,6 +11,8 @@ public final class StubRules {
 	public static final double EARTH_RADIUS = 6371000;
 	// Speeds in metres a second.
 	public static final double WALK_SPEED = 1.25, RIDE_SPEED = 4, DRIVE_SPEED = 10, TRUCK_SPEED = 8, BUS_SPEED = 6;
+	// Rates in yuan a metre: the tolls of a drive or truck route, a taxi over a route, the fare of a bus ride.
+	public static final double TOLL_RATE = 0.0005, TAXI_RATE = 0.0025, BUS_FARE_RATE = 0.0002;
 
 	// Nearby: a user ID is 1 to 32 letters, digits, '_' or '-'; two single uploads of one user are at least 7 s apart.
 	public static final String NEARBY_USER_ID = "[A-Za-z0-9_-]{1,32}";
@@ -26,14 +28,16 @@ public final class StubRules {
 		return 2 * EARTH_RADIUS * Math.asin (Math.min (1, Math.sqrt (h)));
 	}
 
+	private static final String[] COMPASS = { "北", "东北", "东", "东南", "南", "西南", "西", "西北" };
+
 	// The compass direction, among eight and named as AMap names them, in which b lies as seen from a.
 	public static String direction (LatLonPoint a, LatLonPoint b) {
 		double p1 = Math.toRadians (a.getLatitude ()), p2 = Math.toRadians (b.getLatitude ());
 		double dl = Math.toRadians (b.getLongitude () - a.getLongitude ());
 		double bearing = Math.toDegrees (Math.atan2 (Math.sin (dl) * Math.cos (p2), Math.cos (p1) * Math.sin (p2) - Math.sin (p1) * Math.cos (p2) * Math.cos (dl)));
-		String[] names = { "北", "东北", "东", "东南", "南", "西南", "西", "西北" };
-		return names [(int) Math.round ((bearing + 360) % 360 / 45) % 8];
+		return COMPASS [(int) Math.round ((bearing + 360) % 360 / 45) % 8];
 	}
+
 	// Share search: a short URL is this host followed by a code computed from what was asked.
 	public static final String SHARE_HOST = "https://surl.amap.com/";
 	static final String BASE62 = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
@@ -55,6 +59,7 @@ public final class StubRules {
 
 	// Charge-station search: the places whose type code starts with this are charging places.
 	public static final String CHARGE_STATION_TYPECODE = "0111";
+
 	// Distance in metres from a point to the straight segment a-b, on the plane tangent to the earth at the
 	// point (x east, y north): at the scale of a city it is the great-circle distance to the nearest point.
 	public static double distanceToSegment (LatLonPoint p, LatLonPoint a, LatLonPoint b) {
