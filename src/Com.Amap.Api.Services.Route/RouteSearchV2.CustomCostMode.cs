@@ -6,10 +6,51 @@ namespace Com.Amap.Api.Services.Route
 {
     public partial class RouteSearchV2
     {
+        [global::Android.Runtime.Register ("com/amap/api/services/route/RouteSearchV2$CustomCostMode", DoNotGenerateAcw=true)]
         public partial class CustomCostMode : global::Java.Lang.Object
         {
 
             static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearchV2$CustomCostMode", typeof (CustomCostMode));
+            static Delegate? cb_getAuxCost;
+            static Delegate? cb_setAuxCost_F;
+            static Delegate? cb_getCurveCost;
+            static Delegate? cb_setCurveCost_Lcom_amap_api_services_route_RouteSearchV2_CurveCost_;
+            static Delegate? cb_getFerryCost;
+            static Delegate? cb_setFerryCost_F;
+            static Delegate? cb_getPowerTrainLosses;
+            static Delegate? cb_setPowerTrainLosses_Lcom_amap_api_services_route_RouteSearchV2_PowerTrainLoss_;
+            static Delegate? cb_getSlopeCost;
+            static Delegate? cb_setSlopeCost_Lcom_amap_api_services_route_RouteSearchV2_SlopeCost_;
+            static Delegate? cb_getSpeedCosts;
+            static Delegate? cb_setSpeedCosts_Ljava_util_List_;
+            static Delegate? cb_getTransCost;
+            static Delegate? cb_setTransCost_Lcom_amap_api_services_route_RouteSearchV2_TransCost_;
+            static Delegate? cb_toJson;
+
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override global::System.Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
+            protected CustomCostMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+            [Register (".ctor", "()V", "")]
+            public unsafe CustomCostMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+                    return;
+
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+            }
 
 #pragma warning disable 0169
             static float n_GetAuxCost (IntPtr jnienv, IntPtr native__this)

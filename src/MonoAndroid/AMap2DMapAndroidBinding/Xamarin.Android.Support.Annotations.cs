@@ -122,7 +122,7 @@ namespace Com.Amap.Api.Services.Route
 
 			public EventHandler<RoutePlanSearchEventArgs>? Handler;
 
-			public IOnRoutePlanSearchListenerImplementor (object? sender) :
+			public unsafe IOnRoutePlanSearchListenerImplementor (object? sender) :
 				base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -410,7 +410,7 @@ namespace Com.Amap.Api.Services.Route
 
 			public EventHandler<WalkRouteSearchedEventArgs>? OnWalkRouteSearchedHandler;
 
-			public IOnRouteSearchListenerImplementor (object? sender) :
+			public unsafe IOnRouteSearchListenerImplementor (object? sender) :
 				base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -458,7 +458,6 @@ namespace Com.Amap.Api.Services.Route
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearchV2']/interface[@name='OnTruckRouteSearchListener']"
-		[Register ("com/amap/api/services/route/RouteSearchV2$OnTruckRouteSearchListener", DoNotGenerateAcw=true)]
 		internal partial class IOnTruckRouteSearchListenerInvoker : global::Java.Lang.Object, IOnTruckRouteSearchListener {
 
 			IntPtr class_ref;

@@ -101,6 +101,10 @@ namespace Java.Interop {
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<long> (54, encodedMember, self, parameters);
 
+		// A final method: the same call, as the method cannot be overridden.
+		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			Call<int> (51, encodedMember, self, parameters);
+
 		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<float> (57, encodedMember, self, parameters);
 

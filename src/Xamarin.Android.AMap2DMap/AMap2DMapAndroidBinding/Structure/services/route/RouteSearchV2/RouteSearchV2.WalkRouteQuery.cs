@@ -12,6 +12,15 @@ namespace Com.Amap.Api.Services.Route
         /// </summary>
         public partial class WalkRouteQuery : Java.Lang.Object, IParcelable, Java.Lang.ICloneable
         {
+            static Delegate? cb_setAlternativeRoute_I;
+            static Delegate? cb_describeContents;
+            static Delegate? cb_setIndoor_Z;
+            static Delegate? cb_writeToParcel_Landroid_os_Parcel_I;
+            static Delegate? cb_getFromAndTo;
+            static Delegate? cb_isIndoor;
+            static Delegate? cb_getShowFields;
+            static Delegate? cb_setShowFields_I;
+            static Delegate? cb_clone;
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearchV2.WalkRouteQuery']/method[@name='setAlternativeRoute' and count(parameter)=1 and parameter[1][@type='int']]"
             public virtual unsafe int AlternativeRoute

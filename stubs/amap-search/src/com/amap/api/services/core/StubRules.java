@@ -9,6 +9,13 @@ public final class StubRules {
 	public static final double EARTH_RADIUS = 6371000;
 	// Speeds in metres a second.
 	public static final double WALK_SPEED = 1.25, RIDE_SPEED = 4, DRIVE_SPEED = 10, TRUCK_SPEED = 8, BUS_SPEED = 6;
+	// Fares in yuan a kilometre: road tolls and taxi fares by the distance driven, bus fares by the distance ridden.
+	public static final double TOLL_RATE = 0.5, TAXI_RATE = 2.5, BUS_FARE_RATE = 0.2;
+
+	// Energy a new-energy car uses: its power-train figure a kilometre driven plus its auxiliary figure an hour.
+	public static double energy (double metres, double seconds, double perKm, double auxPerHour) {
+		return metres / 1000 * perKm + seconds / 3600 * auxPerHour;
+	}
 
 	// Great-circle (haversine) distance in metres.
 	public static double distance (LatLonPoint a, LatLonPoint b) {
