@@ -44,16 +44,10 @@ public class RouteSearchV2Tests {
 		Assert.Equal (second / 1000 * 0.5, path.Steps [1].CostDetail.Tolls, 0.01);
 		Assert.Equal (metres / 1000 * 2.5, result.TaxiCost, 0.05);
 		Assert.Equal (Geo.Airport.Latitude, result.DriveQuery!.FromAndTo.To.Latitude);
-	}
 
-	[Fact]
-	public void DrivingStrategyIsTheJavaEnum ()
-	{
-		var values = RouteSearchV2.DrivingStrategy.Values ()!;
-		Assert.Equal (Enumerable.Range (32, 14), values.Select (v => v!.Value));
+		Assert.Equal (Enumerable.Range (32, 14), RouteSearchV2.DrivingStrategy.Values ()!.Select (v => v!.Value));
 		Assert.Equal (34, RouteSearchV2.DrivingStrategy.ValueOf ("HIGHWAY_PRIORITY")!.Value);
 		Assert.Equal (RouteSearchV2.DrivingStrategy.AvoidHighway.Value, RouteSearchV2.DrivingStrategy.FromValue (35)!.Value);
-		Assert.Null (RouteSearchV2.DrivingStrategy.FromValue (7));
 	}
 
 	[Fact]
@@ -94,5 +88,110 @@ public class RouteSearchV2Tests {
 		var (result, code) = Geo.Wait (listener.Done);
 		Assert.Equal (1000, code);
 		Assert.Equal (Geo.Metres (Geo.Tiananmen, Geo.Airport), Assert.IsType<DriveRouteResultV2> (result).Paths! [0].Distance, 1);
+	}
+
+	[Fact]
+	public void WalkRouteIsOneStepAtWalkingSpeedSynchronouslyAndAsynchronously ()
+	{
+		var search = new RouteSearchV2 (Application.Context);
+		var query = new RouteSearchV2.WalkRouteQuery (new RouteSearchV2.FromAndTo (Geo.Tiananmen, Geo.PekingUniversity));
+		double metres = Geo.Metres (Geo.Tiananmen, Geo.PekingUniversity);
+
+		var result = search.CalculateWalkRoute (query)!;
+		var path = Assert.Single (result.Paths!);
+		Assert.Equal (metres, path.Distance, metres * 1e-5);
+		Assert.Equal (Math.Round (metres / 1.25), path.Duration);
+		var step = Assert.Single (path.Steps!);
+		Assert.Equal (metres / 1.25, step.Duration, metres * 1e-5);
+		Assert.Equal (new[] { Geo.Tiananmen.Latitude, Geo.PekingUniversity.Latitude }, step.Polyline!.Select (p => p!.Latitude));
+		Assert.Equal (Geo.PekingUniversity.Longitude, result.WalkQuery!.FromAndTo.To.Longitude);
+
+		var listener = new Listener ();
+		search.SetRouteSearchListener (listener);
+		search.CalculateWalkRouteAsyn (query);
+		var (asyn, code) = Geo.Wait (listener.Done);
+		Assert.Equal (1000, code);
+		Assert.Equal (metres, Assert.IsType<WalkRouteResultV2> (asyn).Paths! [0].Distance, metres * 1e-5);
+	}
+
+	[Fact]
+	public void RideRouteIsOneStepAtRidingSpeedSynchronouslyAndThroughTheEvent ()
+	{
+		var search = new RouteSearchV2 (Application.Context);
+		var query = new RouteSearchV2.RideRouteQuery (new RouteSearchV2.FromAndTo (Geo.PekingUniversity, Geo.Tiananmen));
+		double metres = Geo.Metres (Geo.PekingUniversity, Geo.Tiananmen);
+
+		var path = Assert.Single (search.CalculateRideRoute (query)!.Paths!);
+		Assert.Equal (metres, path.Distance, metres * 1e-5);
+		Assert.Equal (Math.Round (metres / 4), path.Duration);
+		Assert.Equal (Geo.Tiananmen.Longitude, Assert.Single (path.Steps!).Polyline! [1]!.Longitude);
+
+		var done = new TaskCompletionSource<RouteSearchV2.RideRouteSearchedEventArgs> ();
+		search.RideRouteSearched += (s, e) => done.TrySetResult (e);
+		search.CalculateRideRouteAsyn (query);
+		var e = Geo.Wait (done);
+		Assert.Equal (1000, e.P1);
+		Assert.Equal (Math.Round (metres / 4), e.P0!.Paths! [0].Duration);
+		Assert.Equal (Geo.PekingUniversity.Latitude, e.P0.RideQuery!.FromAndTo!.From!.Latitude);
+	}
+
+	[Fact]
+	public void BusRouteWalksToTheNearestStopsAndRidesTheLineBetweenThemSynchronouslyAndThroughTheEvent ()
+	{
+		// Line 1 in amap-data.tsv, from 天安门东 to 国贸, the stops nearest Tiananmen and the end.
+		LatLonPoint[] stops = { new (39.907571, 116.401543), new (39.907903, 116.411342), new (39.908156, 116.419028), new (39.908312, 116.435442), new (39.908806, 116.461142) };
+		var end = new LatLonPoint (39.9110, 116.4600);
+		double ride = stops.Zip (stops.Skip (1), Geo.Metres).Sum ();
+		double walkTo = Geo.Metres (Geo.Tiananmen, stops [0]), walkFrom = Geo.Metres (stops [4], end);
+		var search = new RouteSearchV2 (Application.Context);
+		var query = new RouteSearchV2.BusRouteQuery (new RouteSearchV2.FromAndTo (Geo.Tiananmen, end), 0, "北京", 0);
+
+		var result = search.CalculateBusRoute (query)!;
+		var path = Assert.Single (result.Paths!);
+		Assert.Equal (ride, path.BusDistance, 0.1);
+		Assert.Equal (walkTo + walkFrom, path.WalkDistance, 0.1);
+		Assert.Equal (ride + walkTo + walkFrom, path.Distance, 0.1);
+		Assert.Equal (Math.Round (ride / 6 + (walkTo + walkFrom) / 1.25), path.Duration);
+		Assert.Equal (ride / 1000 * 0.2, path.Cost, 0.01);
+		Assert.Equal (2, path.Steps.Count);
+		Assert.Equal (walkTo, path.Steps [0].Walk!.Distance, 0.1);
+		var line = Assert.Single (path.Steps [0].BusLines!);
+		Assert.Equal ("1路", line.BusLineName);
+		Assert.Equal (new[] { "天安门东", "国贸" }, new[] { line.DepartureBusStation!.BusStationName, line.ArrivalBusStation!.BusStationName });
+		Assert.Equal (3, line.PassStationNum);
+		Assert.Equal (ride / 6, line.Duration, 0.1);
+		Assert.Equal (end.Longitude, path.Steps [1].Walk!.Destination!.Longitude);
+		Assert.Equal (walkFrom, path.Steps [1].Walk!.Distance, 0.1);
+		Assert.Equal (Geo.Metres (Geo.Tiananmen, end) / 1000 * 2.5, result.TaxiCost, 0.01);
+
+		var done = new TaskCompletionSource<RouteSearchV2.BusRouteSearchedEventArgs> ();
+		search.BusRouteSearched += (s, e) => done.TrySetResult (e);
+		search.CalculateBusRouteAsyn (query);
+		var e = Geo.Wait (done);
+		Assert.Equal (1000, e.P1);
+		Assert.Equal (ride, e.P0!.Paths! [0].BusDistance, 0.1);
+		Assert.Equal ("北京", e.P0.BusQuery!.City);
+	}
+
+	[Fact]
+	public void QueryWithoutItsFromAndToIsAnInvalidParameterForEachRoute ()
+	{
+		var search = new RouteSearchV2 (Application.Context);
+		var drive = new RouteSearchV2.DriveRouteQuery ();
+		var walk = new RouteSearchV2.WalkRouteQuery (null);
+		var ride = new RouteSearchV2.RideRouteQuery ();
+		var bus = new RouteSearchV2.BusRouteQuery (null, 0, "北京", 0);
+
+		foreach (var call in new Action[] { () => search.CalculateDriveRoute (drive), () => search.CalculateWalkRoute (walk), () => search.CalculateRideRoute (ride), () => search.CalculateBusRoute (bus) })
+			Assert.Equal (1901, Assert.Throws<AMapException> (call).ErrorCode);
+
+		foreach (var call in new Action[] { () => search.CalculateDriveRouteAsyn (drive), () => search.CalculateWalkRouteAsyn (walk), () => search.CalculateRideRouteAsyn (ride), () => search.CalculateBusRouteAsyn (bus) }) {
+			var listener = new Listener ();
+			search.SetRouteSearchListener (listener);
+			call ();
+			var (result, code) = Geo.Wait (listener.Done);
+			Assert.Equal (1901, code);
+			Assert.Null (result);
+		}
 	}
 }

@@ -110,7 +110,7 @@ public class RouteSearch {
 	}
 
 	// A walk from a to b: one step.
-	private static <T extends WalkPath> T walk (LatLonPoint a, LatLonPoint b, T path) {
+	static <T extends WalkPath> T walk (LatLonPoint a, LatLonPoint b, T path) {
 		WalkStep step = new WalkStep ();
 		double metres = StubRules.distance (a, b);
 		step.setInstruction (instruction ("步行", a, b));
@@ -196,7 +196,7 @@ public class RouteSearch {
 	}
 
 	// The bus path from start to end in the city, or null when no line of the city takes them nearer.
-	private static BusPath busPath (String city, LatLonPoint start, LatLonPoint end) {
+	static BusPath busPath (String city, LatLonPoint start, LatLonPoint end) {
 		List<String[]> stops = StubPlaces.rows ("busstop");
 		String[] bestLine = null;
 		List<String[]> bestRide = null;

@@ -1,6 +1,7 @@
-// Stand-in for the AMap search SDK's RouteSearchV2: plans drive, walk, ride and bus routes as straight legs
-// from the start through each pass-by point to the end, one step a leg, timed at the mode's fixed speed;
-// tolls, fares and a new-energy car's energy come from the distance by the rules in StubRules.
+// Stand-in for the AMap search SDK's RouteSearchV2: plans drive, walk and ride routes as straight legs
+// from the start through each pass-by point to the end, one step a leg, timed at the mode's fixed speed,
+// and bus routes by RouteSearch's rule; tolls, fares and a new-energy car's energy come from the distance
+// by the rules in StubRules.
 package com.amap.api.services.route;
 
 import android.content.Context;
@@ -70,7 +71,7 @@ public class RouteSearchV2 {
 		DriveRouteResultV2 result = result (new DriveRouteResultV2 (), query.fromAndTo);
 		result.setDriveQuery (query);
 		result.setPaths (new ArrayList<> (Arrays.asList (path)));
-		result.setTaxiCost ((float) (metres / 1000 * StubRules.TAXI_RATE));
+		result.setTaxiCost ((float) (metres * StubRules.TAXI_RATE));
 		return result;
 	}
 
@@ -78,7 +79,7 @@ public class RouteSearchV2 {
 	static Cost cost (double metres) {
 		Cost cost = new Cost ();
 		cost.setDuration ((float) (metres / StubRules.DRIVE_SPEED));
-		cost.setTolls ((float) (metres / 1000 * StubRules.TOLL_RATE));
+		cost.setTolls ((float) (metres * StubRules.TOLL_RATE));
 		cost.setTollDistance ((float) metres);
 		return cost;
 	}
@@ -94,12 +95,13 @@ public class RouteSearchV2 {
 		double used = 0;
 		info.setRunOutStepIndex (-1);
 		for (int i = 0; i < steps.size (); i++) {
-			int metres = steps.get (i).getStepDistance ();
+			List<LatLonPoint> leg = steps.get (i).getPolyline ();
+			double metres = StubRules.distance (leg.get (0), leg.get (1));
 			used += StubRules.energy (metres, metres / StubRules.DRIVE_SPEED, perKm, auxPerHour);
 			left.add ((int) Math.round (energy.vehicleCharge - used));
 			if (energy.vehicleCharge - used < 0 && info.getRunOutStepIndex () < 0) {
 				info.setRunOutStepIndex (i);
-				info.setRunOutPoint (steps.get (i).getPolyline ().get (1));
+				info.setRunOutPoint (leg.get (1));
 			}
 		}
 		info.setConsumeEnergy ((int) Math.round (used));
@@ -109,6 +111,75 @@ public class RouteSearchV2 {
 
 	public void calculateDriveRouteAsyn (final DriveRouteQuery query) {
 		asyn ("calculateDriveRouteAsyn", () -> calculateDriveRoute (query), (r, code) -> listener.onDriveRouteSearched (r, code));
+	}
+
+	public WalkRouteResultV2 calculateWalkRoute (WalkRouteQuery query) throws AMapException {
+		List<LatLonPoint> points = points (query == null ? null : query.fromAndTo, null);
+		WalkRouteResultV2 result = result (new WalkRouteResultV2 (), query.fromAndTo);
+		result.setWalkQuery (query);
+		result.setPaths (new ArrayList<> (Arrays.asList (RouteSearch.walk (points.get (0), points.get (1), new WalkPath ()))));
+		return result;
+	}
+
+	public void calculateWalkRouteAsyn (final WalkRouteQuery query) {
+		asyn ("calculateWalkRouteAsyn", () -> calculateWalkRoute (query), (r, code) -> listener.onWalkRouteSearched (r, code));
+	}
+
+	public RideRouteResultV2 calculateRideRoute (RideRouteQuery query) throws AMapException {
+		List<LatLonPoint> points = points (query == null ? null : query.fromAndTo, null);
+		double metres = StubRules.distance (points.get (0), points.get (1));
+		RideStep step = new RideStep ();
+		step.setDistance ((float) metres);
+		step.setDuration ((float) (metres / StubRules.RIDE_SPEED));
+		step.setPolyline (new ArrayList<> (points));
+		RidePath path = new RidePath ();
+		path.setDistance ((float) metres);
+		path.setDuration (Math.round (metres / StubRules.RIDE_SPEED));
+		path.setSteps (new ArrayList<> (Arrays.asList (step)));
+		RideRouteResultV2 result = result (new RideRouteResultV2 (), query.fromAndTo);
+		result.setRideQuery (query);
+		result.setPaths (new ArrayList<> (Arrays.asList (path)));
+		return result;
+	}
+
+	public void calculateRideRouteAsyn (final RideRouteQuery query) {
+		asyn ("calculateRideRouteAsyn", () -> calculateRideRoute (query), (r, code) -> listener.onRideRouteSearched (r, code));
+	}
+
+	// A bus trip by RouteSearch's rule (the line of the query's city that walks least from the start to its
+	// stop nearest the start and from its stop nearest the end), its steps as BusStepV2s; none when no line fits.
+	public BusRouteResultV2 calculateBusRoute (BusRouteQuery query) throws AMapException {
+		List<LatLonPoint> points = points (query == null ? null : query.fromAndTo, null);
+		LatLonPoint from = points.get (0), to = points.get (1);
+		List<BusPathV2> paths = new ArrayList<> ();
+		BusPath bus = RouteSearch.busPath (query.city, from, to);
+		if (bus != null) {
+			BusPathV2 path = new BusPathV2 ();
+			List<BusStepV2> steps = new ArrayList<> ();
+			for (BusStep s : bus.getSteps ()) {
+				BusStepV2 step = new BusStepV2 ();
+				step.setWalk (s.getWalk ());
+				step.setBusLines (s.getBusLines ());
+				steps.add (step);
+			}
+			path.setSteps (steps);
+			path.setDistance (bus.getDistance ());
+			path.setDuration (bus.getDuration ());
+			path.setBusDistance (bus.getBusDistance ());
+			path.setWalkDistance (bus.getWalkDistance ());
+			path.setCost (bus.getCost ());
+			paths.add (path);
+		}
+		BusRouteResultV2 result = result (new BusRouteResultV2 (), query.fromAndTo);
+		result.setBusQuery (query);
+		result.setPaths (paths);
+		result.setDistance ((float) StubRules.distance (from, to));
+		result.setTaxiCost ((float) (StubRules.distance (from, to) * StubRules.TAXI_RATE));
+		return result;
+	}
+
+	public void calculateBusRouteAsyn (final BusRouteQuery query) {
+		asyn ("calculateBusRouteAsyn", () -> calculateBusRoute (query), (r, code) -> listener.onBusRouteSearched (r, code));
 	}
 
 	interface Search<R> {
@@ -136,6 +207,9 @@ public class RouteSearchV2 {
 
 	public interface OnRouteSearchListener {
 		void onDriveRouteSearched (DriveRouteResultV2 result, int errorCode);
+		void onBusRouteSearched (BusRouteResultV2 result, int errorCode);
+		void onWalkRouteSearched (WalkRouteResultV2 result, int errorCode);
+		void onRideRouteSearched (RideRouteResultV2 result, int errorCode);
 	}
 
 	// What a query asks to have shown besides the route (the SDK's flags).
