@@ -59,7 +59,7 @@ public class RouteSearchV2Tests {
 		double firstUse = first / 1000 * perKm + first / 10 / 3600 * auxPerHour;
 		double secondUse = second / 1000 * perKm + second / 10 / 3600 * auxPerHour;
 		float charge = (float) (firstUse + secondUse / 2);
-		var mode = new RouteSearchV2.CustomCostMode { AuxCost = auxPerHour, PowerTrainLosses = new RouteSearchV2.PowerTrainLoss { PowerDemandValue = perKm, SpeedValue = 60 } };
+		var mode = new RouteSearchV2.CustomCostMode { AuxCost = auxPerHour, PowerTrainLosses = new RouteSearchV2.PowerTrainLoss { PowerDemandValue = perKm } };
 		query.NewEnergy = new RouteSearchV2.NewEnergy { VehicleCharge = charge, CustomCostMode = mode };
 
 		var info = new RouteSearchV2 (Application.Context).CalculateDriveRoute (query)!.Paths! [0].ElecConsumeInfo;
@@ -87,7 +87,10 @@ public class RouteSearchV2Tests {
 		search.CalculateDriveRouteAsyn (new RouteSearchV2.DriveRouteQuery (TiananmenToAirport, null, null, null, null));
 		var (result, code) = Geo.Wait (listener.Done);
 		Assert.Equal (1000, code);
-		Assert.Equal (Geo.Metres (Geo.Tiananmen, Geo.Airport), Assert.IsType<DriveRouteResultV2> (result).Paths! [0].Distance, 1);
+		var path = Assert.IsType<DriveRouteResultV2> (result).Paths! [0];
+		Assert.Equal (Geo.Metres (Geo.Tiananmen, Geo.Airport), path.Distance, 1);
+		Assert.Null (path.Cost);
+		Assert.Null (path.ElecConsumeInfo);
 	}
 
 	[Fact]

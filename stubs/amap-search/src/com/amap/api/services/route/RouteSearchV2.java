@@ -213,7 +213,7 @@ public class RouteSearchV2 {
 	}
 
 	// What a query asks to have shown besides the route (the SDK's flags).
-	public static class ShowFields {
+	static class ShowFields {
 		public static final int COST = 1;
 	}
 
@@ -363,9 +363,6 @@ public class RouteSearchV2 {
 		private boolean indoor;
 		private int showFields;
 
-		public WalkRouteQuery () {
-		}
-
 		public WalkRouteQuery (FromAndTo fromAndTo) {
 			this.fromAndTo = fromAndTo;
 		}
@@ -417,7 +414,7 @@ public class RouteSearchV2 {
 		}
 	}
 
-	public static class BusRouteQuery extends StubParcelable implements Cloneable {
+	public static class BusRouteQuery extends StubParcelable {
 		public static final Parcelable.Creator<BusRouteQuery> CREATOR = Parcels.creator (BusRouteQuery.class);
 		private FromAndTo fromAndTo;
 		private int mode;
@@ -437,11 +434,6 @@ public class RouteSearchV2 {
 
 		public FromAndTo getFromAndTo () { return fromAndTo; }
 		public String getCity () { return city; }
-
-		@Override
-		public BusRouteQuery clone () {
-			return Parcels.copy (this);
-		}
 	}
 
 	public static class NewEnergy {
