@@ -10,9 +10,14 @@ namespace AMap2DMapAndroidBinding.Tests;
 public class RouteSearchTests {
 	class Listener : Java.Lang.Object, RouteSearch.IOnRouteSearchListener {
 		public readonly TaskCompletionSource<(Java.Lang.Object? result, int code)> Done = new ();
+		public int Thread;
 
 		public void OnBusRouteSearched (BusRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
-		public void OnDriveRouteSearched (DriveRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
+		public void OnDriveRouteSearched (DriveRouteResult? p0, int p1)
+		{
+			Thread = Environment.CurrentManagedThreadId;
+			Done.TrySetResult ((p0, p1));
+		}
 		public void OnRideRouteSearched (RideRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
 		public void OnWalkRouteSearched (WalkRouteResult? p0, int p1) => Done.TrySetResult ((p0, p1));
 	}
@@ -63,6 +68,7 @@ public class RouteSearchTests {
 		var (found, code) = Geo.Wait (listener.Done);
 		Assert.Equal (AMapException.CodeAmapSuccess, code);
 		Assert.Equal (2, ((DriveRouteResult) found!).Paths.Single ().Steps!.Count);
+		Assert.NotEqual (Environment.CurrentManagedThreadId, listener.Thread);
 	}
 
 	[Fact]
@@ -139,6 +145,25 @@ public class RouteSearchTests {
 	}
 
 	[Fact]
+	public void BusRouteRidesALineOfTheQuerysCityEitherWay ()
+	{
+		var search = new RouteSearch (Application.Context);
+		RouteBusLineItem? Line (LatLonPoint from, LatLonPoint to, string city) =>
+			search.CalculateBusRoute (new RouteSearch.BusRouteQuery (Ends (from, to), RouteSearch.BusDefault, city, 0))!.Paths.SingleOrDefault ()?.Steps [0].BusLine;
+
+		var shanghai = Line (Geo.Bund, Geo.Fudan, "021")!;
+		Assert.Equal ("55路", shanghai.BusLineName);
+		Assert.Equal (new[] { "四川北路", "鲁迅公园" }, shanghai.PassStations!.Select (s => s.BusStationName));
+		Assert.Null (Line (Geo.Bund, Geo.Fudan, "北京"));
+
+		var back = Line (Geo.ChinaWorld, Geo.Tiananmen, "北京市")!;
+		Assert.Equal ("国贸", back.DepartureBusStation!.BusStationName);
+		Assert.Equal ("建国门", back.PassStations! [0].BusStationName);
+		Assert.Equal (back.PassStations.Count, back.PassStationNum);
+		Assert.Equal ("332路", Line (Geo.PekingUniversity, new LatLonPoint (39.9397, 116.3395), "北京")!.BusLineName);
+	}
+
+	[Fact]
 	public void TruckRouteGoesAtTruckSpeedAndPaysTolls ()
 	{
 		var search = new RouteSearch (Application.Context);
@@ -210,11 +235,9 @@ public class RouteSearchTests {
 				() => search.CalculateBusRoute (bus), () => search.CalculateTruckRoute (truck), () => search.CalculateDrivePlan (plan) })
 			Assert.Equal (AMapException.CodeAmapClientInvalidParameter, Assert.Throws<AMapException> (call).ErrorCode);
 
-		var listener = new Listener ();
-		search.SetRouteSearchListener (listener);
 		foreach (var asyn in new Action[] { () => search.CalculateDriveRouteAsyn (drive), () => search.CalculateWalkRouteAsyn (walk),
 				() => search.CalculateRideRouteAsyn (ride), () => search.CalculateBusRouteAsyn (bus) }) {
-			listener = new Listener ();
+			var listener = new Listener ();
 			search.SetRouteSearchListener (listener);
 			asyn ();
 			Assert.Equal ((null, AMapException.CodeAmapClientInvalidParameter), Geo.Wait (listener.Done));
