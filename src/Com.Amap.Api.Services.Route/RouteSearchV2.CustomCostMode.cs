@@ -6,7 +6,6 @@ namespace Com.Amap.Api.Services.Route
 {
     public partial class RouteSearchV2
     {
-        [global::Android.Runtime.Register ("com/amap/api/services/route/RouteSearchV2$CustomCostMode", DoNotGenerateAcw=true)]
         public partial class CustomCostMode : global::Java.Lang.Object
         {
 
@@ -26,31 +25,6 @@ namespace Com.Amap.Api.Services.Route
             static Delegate? cb_getTransCost;
             static Delegate? cb_setTransCost_Lcom_amap_api_services_route_RouteSearchV2_TransCost_;
             static Delegate? cb_toJson;
-
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-                get { return _members; }
-            }
-
-            protected override IntPtr ThresholdClass {
-                get { return _members.JniPeerType.PeerReference.Handle; }
-            }
-
-            protected override global::System.Type ThresholdType {
-                get { return _members.ManagedPeerType; }
-            }
-
-            protected CustomCostMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-            [Register (".ctor", "()V", "")]
-            public unsafe CustomCostMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-            {
-                if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-                    return;
-
-                var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-            }
 
 #pragma warning disable 0169
             static float n_GetAuxCost (IntPtr jnienv, IntPtr native__this)

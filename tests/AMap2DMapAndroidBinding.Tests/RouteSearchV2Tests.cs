@@ -141,9 +141,9 @@ public class RouteSearchV2Tests {
 	[Fact]
 	public void BusRouteWalksToTheNearestStopsAndRidesTheLineBetweenThemSynchronouslyAndThroughTheEvent ()
 	{
-		// Line 1 in amap-data.tsv, from 天安门东 to 国贸, the stops nearest Tiananmen and the end.
+		// Line 1 in amap-data.tsv, from 天安门东 to 国贸, the stops nearest Tiananmen and China World.
 		LatLonPoint[] stops = { new (39.907571, 116.401543), new (39.907903, 116.411342), new (39.908156, 116.419028), new (39.908312, 116.435442), new (39.908806, 116.461142) };
-		var end = new LatLonPoint (39.9110, 116.4600);
+		var end = Geo.ChinaWorld;
 		double ride = stops.Zip (stops.Skip (1), Geo.Metres).Sum ();
 		double walkTo = Geo.Metres (Geo.Tiananmen, stops [0]), walkFrom = Geo.Metres (stops [4], end);
 		var search = new RouteSearchV2 (Application.Context);

@@ -1,0 +1,45 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amap.Api.Services.Route {
+
+	public partial class RouteSearchV2 {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearchV2.CustomCostMode']"
+		[global::Android.Runtime.Register ("com/amap/api/services/route/RouteSearchV2$CustomCostMode", DoNotGenerateAcw=true)]
+		public partial class CustomCostMode {
+			internal static new IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			protected CustomCostMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearchV2.CustomCostMode']/constructor[@name='RouteSearchV2.CustomCostMode' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			public unsafe CustomCostMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
+		}
+	}
+}
