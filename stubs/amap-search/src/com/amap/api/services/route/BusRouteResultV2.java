@@ -1,4 +1,4 @@
-// Stand-in for the AMap search SDK's BusRouteResultV2: the bus query asked, its one path, the straight-line distance and the taxi fare for it.
+// Stand-in for the AMap search SDK's BusRouteResultV2: the bus query asked, its path (none when no line fits), the straight-line distance and the taxi fare for it.
 package com.amap.api.services.route;
 
 import android.os.Parcel;
