@@ -10,6 +10,21 @@ namespace Com.Amap.Api.Services.Route
         {
 
             static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearchV2$CustomCostMode", typeof (CustomCostMode));
+            static Delegate? cb_getAuxCost;
+            static Delegate? cb_setAuxCost_F;
+            static Delegate? cb_getCurveCost;
+            static Delegate? cb_setCurveCost_Lcom_amap_api_services_route_RouteSearchV2_CurveCost_;
+            static Delegate? cb_getFerryCost;
+            static Delegate? cb_setFerryCost_F;
+            static Delegate? cb_getPowerTrainLosses;
+            static Delegate? cb_setPowerTrainLosses_Lcom_amap_api_services_route_RouteSearchV2_PowerTrainLoss_;
+            static Delegate? cb_getSlopeCost;
+            static Delegate? cb_setSlopeCost_Lcom_amap_api_services_route_RouteSearchV2_SlopeCost_;
+            static Delegate? cb_getSpeedCosts;
+            static Delegate? cb_setSpeedCosts_Ljava_util_List_;
+            static Delegate? cb_getTransCost;
+            static Delegate? cb_setTransCost_Lcom_amap_api_services_route_RouteSearchV2_TransCost_;
+            static Delegate? cb_toJson;
 
 #pragma warning disable 0169
             static float n_GetAuxCost (IntPtr jnienv, IntPtr native__this)

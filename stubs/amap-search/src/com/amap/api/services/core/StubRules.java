@@ -20,6 +20,11 @@ public final class StubRules {
 	// Cloud: a table ID is 24 hexadecimal digits.
 	public static final String CLOUD_TABLE_ID = "[0-9a-f]{24}";
 
+	// Energy a new-energy car uses: its power-train figure a kilometre driven plus its auxiliary figure an hour.
+	public static double energy (double metres, double seconds, double perKm, double auxPerHour) {
+		return metres / 1000 * perKm + seconds / 3600 * auxPerHour;
+	}
+
 	// Great-circle (haversine) distance in metres.
 	public static double distance (LatLonPoint a, LatLonPoint b) {
 		double p1 = Math.toRadians (a.getLatitude ()), p2 = Math.toRadians (b.getLatitude ());
