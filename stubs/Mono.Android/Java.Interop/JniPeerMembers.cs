@@ -101,13 +101,6 @@ namespace Java.Interop {
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<long> (54, encodedMember, self, parameters);
 
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) JNIEnv.Fn (81)) (JNIEnv.Env, self.PeerReference.Handle, members.Class, members.Id ('m', encodedMember), (JValue*) parameters);
-			JNIEnv.CheckException ();
-			return r;
-		}
-
 		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call<float> (57, encodedMember, self, parameters);
 
