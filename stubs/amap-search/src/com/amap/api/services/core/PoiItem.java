@@ -14,7 +14,6 @@ public class PoiItem extends StubParcelable {
 	private String typeCode;
 	private String cityName;
 	private String adCode;
-	private String tel;
 	private int distance = -1;
 
 	public PoiItem (String id, LatLonPoint point, String title, String snippet) {
@@ -40,8 +39,6 @@ public class PoiItem extends StubParcelable {
 	public void setCityName (String cityName) { this.cityName = cityName; }
 	public String getAdCode () { return adCode; }
 	public void setAdCode (String adCode) { this.adCode = adCode; }
-	public String getTel () { return tel; }
-	public void setTel (String tel) { this.tel = tel; }
 	public int getDistance () { return distance; }
 	public void setDistance (int distance) { this.distance = distance; }
 }

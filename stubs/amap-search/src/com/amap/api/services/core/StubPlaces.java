@@ -16,14 +16,13 @@ public final class StubPlaces {
 
 	// One place row: place id name type typecode address city citycode adcode latitude longitude tel.
 	public static final class Place {
-		public final String id, name, type, typeCode, address, city, cityCode, adCode, tel;
+		public final String id, name, type, typeCode, address, city, cityCode, adCode;
 		public final LatLonPoint point;
 
 		Place (String[] c) {
 			id = c [1]; name = c [2]; type = c [3]; typeCode = c [4]; address = c [5];
 			city = c [6]; cityCode = c [7]; adCode = c [8];
 			point = new LatLonPoint (Double.parseDouble (c [9]), Double.parseDouble (c [10]));
-			tel = c [11];
 		}
 
 		// The keyword matches the name, the type or the address.
@@ -55,7 +54,6 @@ public final class StubPlaces {
 			item.setTypeCode (typeCode);
 			item.setCityName (city);
 			item.setAdCode (adCode);
-			item.setTel (tel);
 			if (centre != null)
 				item.setDistance ((int) Math.round (StubRules.distance (centre, point)));
 			return item;
