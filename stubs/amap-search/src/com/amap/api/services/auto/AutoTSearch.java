@@ -12,6 +12,7 @@ import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
 import com.amap.api.services.core.PoiItem;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubPlaces;
 import com.amap.api.services.core.StubRules;
@@ -73,17 +74,7 @@ public class AutoTSearch implements IAutoTSearch {
 
 	@Override
 	public void searchChargeStationAsync () {
-		new Thread (() -> {
-			AutoTChargeStationResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = searchChargeStation ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onChargeStationSearched (result, code);
-		}, "AutoTSearch").start ();
+		StubAsync.run ("AutoTSearch", () -> searchChargeStation (), (result, code) -> { if (listener != null) listener.onChargeStationSearched (result, code); });
 	}
 
 	public interface OnChargeStationListener {

@@ -11,6 +11,7 @@ import android.os.Parcelable;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubPlaces;
 import com.amap.api.services.core.StubRules;
@@ -31,35 +32,11 @@ public class CloudSearch {
 	}
 
 	public void searchCloudAsyn (final Query query) {
-		new Thread (() -> {
-			CloudResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = search (query);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onCloudSearched (result, code);
-		}, "CloudSearch").start ();
+		StubAsync.run ("CloudSearch", () -> search (query), (result, code) -> { if (listener != null) listener.onCloudSearched (result, code); });
 	}
 
 	public void searchCloudDetailAsyn (final String tableID, final String id) {
-		new Thread (() -> {
-			CloudItemDetail result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				for (String[] row : table (tableID))
-					if (row [2].equals (id))
-						result = item (row, new CloudItemDetail (row [2], point (row), row [3], row [4]));
-				if (result == null)
-					throw new AMapException (AMapException.AMAP_ID_NOT_EXIST);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onCloudItemDetailSearched (result, code);
-		}, "CloudSearch").start ();
+		StubAsync.run ("CloudSearch", () -> detail (tableID, id), (result, code) -> { if (listener != null) listener.onCloudItemDetailSearched (result, code); });
 	}
 
 	private static CloudResult search (Query query) throws AMapException {
@@ -78,6 +55,17 @@ public class CloudSearch {
 			found.sort (query.sortingrules.order ());
 		int from = Math.min (found.size (), (query.pageNum - 1) * query.pageSize);
 		return new CloudResult (query, found.size (), new ArrayList<> (found.subList (from, Math.min (found.size (), from + query.pageSize))));
+	}
+
+	// The item of the table with the ID (the last, should the ID repeat).
+	private static CloudItemDetail detail (String tableID, String id) throws AMapException {
+		CloudItemDetail result = null;
+		for (String[] row : table (tableID))
+			if (row [2].equals (id))
+				result = item (row, new CloudItemDetail (row [2], point (row), row [3], row [4]));
+		if (result == null)
+			throw new AMapException (AMapException.AMAP_ID_NOT_EXIST);
+		return result;
 	}
 
 	// The rows of a table: cloud tableid id title address city latitude longitude createtime updatetime fields images.

@@ -7,6 +7,7 @@ import android.content.Context;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.PoiItem;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubPlaces;
 import com.amap.api.services.core.StubRules;
 import com.amap.api.services.road.Crossroad;
@@ -46,17 +47,7 @@ public final class GeocodeSearch {
 	}
 
 	public void getFromLocationNameAsyn (final GeocodeQuery query) {
-		new Thread (() -> {
-			GeocodeResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = new GeocodeResult (query, getFromLocationName (query));
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onGeocodeSearched (result, code);
-		}, "GeocodeSearch").start ();
+		StubAsync.run ("GeocodeSearch", () -> new GeocodeResult (query, getFromLocationName (query)), (result, code) -> { if (listener != null) listener.onGeocodeSearched (result, code); });
 	}
 
 	public RegeocodeAddress getFromLocation (RegeocodeQuery query) throws AMapException {
@@ -110,17 +101,7 @@ public final class GeocodeSearch {
 	}
 
 	public void getFromLocationAsyn (final RegeocodeQuery query) {
-		new Thread (() -> {
-			RegeocodeResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = new RegeocodeResult (query, getFromLocation (query));
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onRegeocodeSearched (result, code);
-		}, "GeocodeSearch").start ();
+		StubAsync.run ("GeocodeSearch", () -> new RegeocodeResult (query, getFromLocation (query)), (result, code) -> { if (listener != null) listener.onRegeocodeSearched (result, code); });
 	}
 
 	// A road or crossroad row: kind id name latitude longitude ...

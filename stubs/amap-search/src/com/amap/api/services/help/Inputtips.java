@@ -4,6 +4,7 @@ package com.amap.api.services.help;
 
 import android.content.Context;
 import com.amap.api.services.core.AMapException;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubPlaces;
 import java.util.ArrayList;
 import java.util.Comparator;
@@ -44,17 +45,7 @@ public final class Inputtips {
 	}
 
 	public void requestInputtipsAsyn () {
-		new Thread (() -> {
-			List<Tip> tips = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				tips = requestInputtips ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onGetInputtips (tips, code);
-		}, "Inputtips").start ();
+		StubAsync.run ("Inputtips", () -> requestInputtips (), (tips, code) -> { if (listener != null) listener.onGetInputtips (tips, code); });
 	}
 
 	public interface InputtipsListener {

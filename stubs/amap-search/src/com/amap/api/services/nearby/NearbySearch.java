@@ -11,6 +11,7 @@ import android.os.Parcelable;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubRules;
 import java.util.ArrayList;
@@ -109,17 +110,10 @@ public class NearbySearch {
 	}
 
 	public void searchNearbyInfoAsyn (final NearbyQuery query) {
-		new Thread (() -> {
-			NearbySearchResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = searchNearbyInfo (query);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
+		StubAsync.run ("NearbySearch", () -> searchNearbyInfo (query), (result, code) -> {
 			for (NearbyListener l : listeners)
 				l.onNearbyInfoSearched (result, code);
-		}, "NearbySearch").start ();
+		});
 	}
 
 	// Every interval milliseconds, uploads what the callback returns, until stopUploadNearbyInfoAuto.

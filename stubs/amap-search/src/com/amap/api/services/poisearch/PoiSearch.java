@@ -9,6 +9,7 @@ import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
 import com.amap.api.services.core.PoiItem;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubPlaces.Place;
 import java.util.ArrayList;
 import java.util.List;
@@ -49,17 +50,7 @@ public class PoiSearch {
 	}
 
 	public void searchPOIAsyn () {
-		new Thread (() -> {
-			PoiResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = searchPOI ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onPoiSearched (result, code);
-		}, "PoiSearch").start ();
+		StubAsync.run ("PoiSearch", () -> searchPOI (), (result, code) -> { if (listener != null) listener.onPoiSearched (result, code); });
 	}
 
 	public PoiItem searchPOIId (String id) throws AMapException {
@@ -67,17 +58,7 @@ public class PoiSearch {
 	}
 
 	public void searchPOIIdAsyn (final String id) {
-		new Thread (() -> {
-			PoiItem item = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				item = searchPOIId (id);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onPoiItemSearched (item, code);
-		}, "PoiSearch").start ();
+		StubAsync.run ("PoiSearch", () -> searchPOIId (id), (item, code) -> { if (listener != null) listener.onPoiItemSearched (item, code); });
 	}
 
 	public interface OnPoiSearchListener {

@@ -9,6 +9,7 @@ import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
 import com.amap.api.services.core.PoiItemV2;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubPlaces.Place;
 import java.util.ArrayList;
@@ -45,17 +46,7 @@ public class PoiSearchV2 {
 	}
 
 	public void searchPOIAsyn () {
-		new Thread (() -> {
-			PoiResultV2 result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = searchPOI ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onPoiSearched (result, code);
-		}, "PoiSearchV2").start ();
+		StubAsync.run ("PoiSearchV2", () -> searchPOI (), (result, code) -> { if (listener != null) listener.onPoiSearched (result, code); });
 	}
 
 	public PoiItemV2 searchPOIId (String id) throws AMapException {
@@ -63,17 +54,7 @@ public class PoiSearchV2 {
 	}
 
 	public void searchPOIIdAsyn (final String id) {
-		new Thread (() -> {
-			PoiItemV2 item = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				item = searchPOIId (id);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onPoiItemSearched (item, code);
-		}, "PoiSearchV2").start ();
+		StubAsync.run ("PoiSearchV2", () -> searchPOIId (id), (item, code) -> { if (listener != null) listener.onPoiItemSearched (item, code); });
 	}
 
 	public interface OnPoiSearchListener {

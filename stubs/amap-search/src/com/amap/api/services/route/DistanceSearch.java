@@ -8,6 +8,7 @@ import android.os.Parcelable;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubRules;
 import java.util.ArrayList;
@@ -51,17 +52,7 @@ public class DistanceSearch {
 	}
 
 	public void calculateRouteDistanceAsyn (final DistanceQuery query) {
-		new Thread (() -> {
-			DistanceResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = calculateRouteDistance (query);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onDistanceSearched (result, code);
-		}, "DistanceSearch").start ();
+		StubAsync.run ("DistanceSearch", () -> calculateRouteDistance (query), (result, code) -> { if (listener != null) listener.onDistanceSearched (result, code); });
 	}
 
 	public interface OnDistanceSearchListener {

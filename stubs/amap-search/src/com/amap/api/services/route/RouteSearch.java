@@ -12,6 +12,7 @@ import com.amap.api.services.busline.BusStationItem;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubPlaces;
 import com.amap.api.services.core.StubRules;
@@ -317,50 +318,28 @@ public class RouteSearch {
 		return result;
 	}
 
-	private interface Search<T> {
-		T run () throws AMapException;
-	}
-
-	private interface Report<T> {
-		void to (T result, int code);
-	}
-
-	// Runs a search on a background thread and reports its result and code (1000, or the error's) there.
-	private static <T> void async (String name, final Search<T> search, final Report<T> report) {
-		new Thread (() -> {
-			T result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = search.run ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			report.to (result, code);
-		}, name).start ();
-	}
-
 	public void calculateDriveRouteAsyn (final DriveRouteQuery query) {
-		async ("RouteSearch", () -> calculateDriveRoute (query), (r, code) -> { if (listener != null) listener.onDriveRouteSearched (r, code); });
+		StubAsync.run ("RouteSearch", () -> calculateDriveRoute (query), (r, code) -> { if (listener != null) listener.onDriveRouteSearched (r, code); });
 	}
 
 	public void calculateWalkRouteAsyn (final WalkRouteQuery query) {
-		async ("RouteSearch", () -> calculateWalkRoute (query), (r, code) -> { if (listener != null) listener.onWalkRouteSearched (r, code); });
+		StubAsync.run ("RouteSearch", () -> calculateWalkRoute (query), (r, code) -> { if (listener != null) listener.onWalkRouteSearched (r, code); });
 	}
 
 	public void calculateRideRouteAsyn (final RideRouteQuery query) {
-		async ("RouteSearch", () -> calculateRideRoute (query), (r, code) -> { if (listener != null) listener.onRideRouteSearched (r, code); });
+		StubAsync.run ("RouteSearch", () -> calculateRideRoute (query), (r, code) -> { if (listener != null) listener.onRideRouteSearched (r, code); });
 	}
 
 	public void calculateBusRouteAsyn (final BusRouteQuery query) {
-		async ("RouteSearch", () -> calculateBusRoute (query), (r, code) -> { if (listener != null) listener.onBusRouteSearched (r, code); });
+		StubAsync.run ("RouteSearch", () -> calculateBusRoute (query), (r, code) -> { if (listener != null) listener.onBusRouteSearched (r, code); });
 	}
 
 	public void calculateTruckRouteAsyn (final TruckRouteQuery query) {
-		async ("RouteSearch", () -> calculateTruckRoute (query), (r, code) -> { if (truckListener != null) truckListener.onTruckRouteSearched (r, code); });
+		StubAsync.run ("RouteSearch", () -> calculateTruckRoute (query), (r, code) -> { if (truckListener != null) truckListener.onTruckRouteSearched (r, code); });
 	}
 
 	public void calculateDrivePlanAsyn (final DrivePlanQuery query) {
-		async ("RouteSearch", () -> calculateDrivePlan (query), (r, code) -> { if (planListener != null) planListener.onDriveRoutePlanSearched (r, code); });
+		StubAsync.run ("RouteSearch", () -> calculateDrivePlan (query), (r, code) -> { if (planListener != null) planListener.onDriveRoutePlanSearched (r, code); });
 	}
 
 	public interface OnRouteSearchListener {

@@ -10,6 +10,7 @@ import android.os.Parcelable;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.Parcels;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubRules;
 import java.util.ArrayList;
@@ -110,7 +111,7 @@ public class RouteSearchV2 {
 	}
 
 	public void calculateDriveRouteAsyn (final DriveRouteQuery query) {
-		asyn ("calculateDriveRouteAsyn", () -> calculateDriveRoute (query), (r, code) -> listener.onDriveRouteSearched (r, code));
+		StubAsync.run ("calculateDriveRouteAsyn", () -> calculateDriveRoute (query), (r, code) -> { if (listener != null) listener.onDriveRouteSearched (r, code); });
 	}
 
 	public WalkRouteResultV2 calculateWalkRoute (WalkRouteQuery query) throws AMapException {
@@ -122,7 +123,7 @@ public class RouteSearchV2 {
 	}
 
 	public void calculateWalkRouteAsyn (final WalkRouteQuery query) {
-		asyn ("calculateWalkRouteAsyn", () -> calculateWalkRoute (query), (r, code) -> listener.onWalkRouteSearched (r, code));
+		StubAsync.run ("calculateWalkRouteAsyn", () -> calculateWalkRoute (query), (r, code) -> { if (listener != null) listener.onWalkRouteSearched (r, code); });
 	}
 
 	public RideRouteResultV2 calculateRideRoute (RideRouteQuery query) throws AMapException {
@@ -143,7 +144,7 @@ public class RouteSearchV2 {
 	}
 
 	public void calculateRideRouteAsyn (final RideRouteQuery query) {
-		asyn ("calculateRideRouteAsyn", () -> calculateRideRoute (query), (r, code) -> listener.onRideRouteSearched (r, code));
+		StubAsync.run ("calculateRideRouteAsyn", () -> calculateRideRoute (query), (r, code) -> { if (listener != null) listener.onRideRouteSearched (r, code); });
 	}
 
 	// A bus trip by RouteSearch's rule (the line of the query's city that walks least from the start to its
@@ -179,30 +180,7 @@ public class RouteSearchV2 {
 	}
 
 	public void calculateBusRouteAsyn (final BusRouteQuery query) {
-		asyn ("calculateBusRouteAsyn", () -> calculateBusRoute (query), (r, code) -> listener.onBusRouteSearched (r, code));
-	}
-
-	interface Search<R> {
-		R run () throws AMapException;
-	}
-
-	interface Report<R> {
-		void report (R result, int code);
-	}
-
-	// Runs the search on a thread of its own and reports its result, or no result and the error code, to the listener.
-	<R> void asyn (String name, final Search<R> search, final Report<R> report) {
-		new Thread (() -> {
-			R result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = search.run ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				report.report (result, code);
-		}, name).start ();
+		StubAsync.run ("calculateBusRouteAsyn", () -> calculateBusRoute (query), (r, code) -> { if (listener != null) listener.onBusRouteSearched (r, code); });
 	}
 
 	public interface OnRouteSearchListener {

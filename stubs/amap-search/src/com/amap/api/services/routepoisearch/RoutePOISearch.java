@@ -6,6 +6,7 @@ package com.amap.api.services.routepoisearch;
 import android.content.Context;
 import com.amap.api.services.core.AMapException;
 import com.amap.api.services.core.LatLonPoint;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubPlaces;
 import com.amap.api.services.core.StubPlaces.Place;
 import com.amap.api.services.core.StubRules;
@@ -59,17 +60,7 @@ public class RoutePOISearch {
 	}
 
 	public void searchRoutePOIAsyn () {
-		new Thread (() -> {
-			RoutePOISearchResult result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				result = searchRoutePOI ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				listener.onRoutePoiSearched (result, code);
-		}, "RoutePOISearch").start ();
+		StubAsync.run ("RoutePOISearch", () -> searchRoutePOI (), (result, code) -> { if (listener != null) listener.onRoutePoiSearched (result, code); });
 	}
 
 	public interface OnRoutePOISearchListener {

@@ -11,6 +11,7 @@ import com.amap.api.services.core.LatLonPoint;
 import com.amap.api.services.core.LatLonSharePoint;
 import com.amap.api.services.core.Parcels;
 import com.amap.api.services.core.PoiItem;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubParcelable;
 import com.amap.api.services.core.StubRules;
 import com.amap.api.services.interfaces.IShareSearch;
@@ -79,57 +80,34 @@ public class ShareSearch implements IShareSearch {
 		return route ("navi", query.fromAndTo, query.naviMode);
 	}
 
-	private interface Search {
-		String run () throws AMapException;
-	}
-
-	private interface Report {
-		void to (OnShareSearchListener listener, String url, int code);
-	}
-
-	// The Asyn twins: the search on a background thread, its URL and code reported to the listener there.
-	private void async (Search search, Report report) {
-		new Thread (() -> {
-			String url = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				url = search.run ();
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
-			if (listener != null)
-				report.to (listener, url, code);
-		}, "ShareSearch").start ();
-	}
-
 	@Override
 	public void searchLocationShareUrlAsyn (LatLonSharePoint point) {
-		async (() -> searchLocationShareUrl (point), OnShareSearchListener::onLocationShareUrlSearched);
+		StubAsync.run ("ShareSearch", () -> searchLocationShareUrl (point), (url, code) -> { if (listener != null) listener.onLocationShareUrlSearched (url, code); });
 	}
 
 	@Override
 	public void searchPoiShareUrlAsyn (PoiItem item) {
-		async (() -> searchPoiShareUrl (item), OnShareSearchListener::onPoiShareUrlSearched);
+		StubAsync.run ("ShareSearch", () -> searchPoiShareUrl (item), (url, code) -> { if (listener != null) listener.onPoiShareUrlSearched (url, code); });
 	}
 
 	@Override
 	public void searchBusRouteShareUrlAsyn (ShareBusRouteQuery query) {
-		async (() -> searchBusRouteShareUrl (query), OnShareSearchListener::onBusRouteShareUrlSearched);
+		StubAsync.run ("ShareSearch", () -> searchBusRouteShareUrl (query), (url, code) -> { if (listener != null) listener.onBusRouteShareUrlSearched (url, code); });
 	}
 
 	@Override
 	public void searchDrivingRouteShareUrlAsyn (ShareDrivingRouteQuery query) {
-		async (() -> searchDrivingRouteShareUrl (query), OnShareSearchListener::onDrivingRouteShareUrlSearched);
+		StubAsync.run ("ShareSearch", () -> searchDrivingRouteShareUrl (query), (url, code) -> { if (listener != null) listener.onDrivingRouteShareUrlSearched (url, code); });
 	}
 
 	@Override
 	public void searchWalkRouteShareUrlAsyn (ShareWalkRouteQuery query) {
-		async (() -> searchWalkRouteShareUrl (query), OnShareSearchListener::onWalkRouteShareUrlSearched);
+		StubAsync.run ("ShareSearch", () -> searchWalkRouteShareUrl (query), (url, code) -> { if (listener != null) listener.onWalkRouteShareUrlSearched (url, code); });
 	}
 
 	@Override
 	public void searchNaviShareUrlAsyn (ShareNaviQuery query) {
-		async (() -> searchNaviShareUrl (query), OnShareSearchListener::onNaviShareUrlSearched);
+		StubAsync.run ("ShareSearch", () -> searchNaviShareUrl (query), (url, code) -> { if (listener != null) listener.onNaviShareUrlSearched (url, code); });
 	}
 
 	public interface OnShareSearchListener {

@@ -5,6 +5,7 @@ package com.amap.api.services.weather;
 
 import android.content.Context;
 import com.amap.api.services.core.AMapException;
+import com.amap.api.services.core.StubAsync;
 import com.amap.api.services.core.StubPlaces;
 import java.util.ArrayList;
 import java.util.List;
@@ -44,24 +45,19 @@ public class WeatherSearch {
 
 	public void searchWeatherAsyn () {
 		final WeatherSearchQuery q = query;
-		new Thread (() -> {
-			boolean live = q == null || q.getType () == WeatherSearchQuery.WEATHER_TYPE_LIVE;
-			Object result = null;
-			int code = AMapException.CODE_AMAP_SUCCESS;
-			try {
-				if (q == null || q.getCity () == null || q.getCity ().isEmpty ())
-					throw new AMapException (AMapException.AMAP_CLIENT_INVALID_PARAMETER);
-				result = live ? searchLive (q) : searchForecast (q);
-			} catch (AMapException e) {
-				code = e.getErrorCode ();
-			}
+		final boolean live = q == null || q.getType () == WeatherSearchQuery.WEATHER_TYPE_LIVE;
+		StubAsync.run ("WeatherSearch", () -> {
+			if (q == null || q.getCity () == null || q.getCity ().isEmpty ())
+				throw new AMapException (AMapException.AMAP_CLIENT_INVALID_PARAMETER);
+			return live ? (Object) searchLive (q) : searchForecast (q);
+		}, (result, code) -> {
 			if (listener == null)
 				return;
 			if (live)
 				listener.onWeatherLiveSearched ((LocalWeatherLiveResult) result, code);
 			else
 				listener.onWeatherForecastSearched ((LocalWeatherForecastResult) result, code);
-		}, "WeatherSearch").start ();
+		});
 	}
 
 	public interface OnWeatherSearchListener {
