@@ -63,7 +63,13 @@ public class NearbySearchTests {
 	{
 		var centre = Geo.Tiananmen;
 		LatLonPoint near = North (centre, 150), middle = North (centre, -600), far = North (centre, 1500);
+		Assert.Same (Search, Search);
+		var removed = new ConcurrentQueue<int> ();
+		EventHandler<NearbySearch.NearbyInfoUploadedEventArgs> gone = (s, e) => removed.Enqueue (e.P0);
+		Search.NearbyInfoUploaded += gone;
+		Search.NearbyInfoUploaded -= gone;
 		Assert.Equal (new[] { 1000, 1000, 1000 }, Upload (Info ("job1-middle", middle), Info ("job1-far", far), Info ("job1-near", near)));
+		Assert.Empty (removed);
 
 		var result = Search.SearchNearbyInfo (Query (centre, 1000));
 		Assert.Equal (new[] { "job1-near", "job1-middle" }, result.NearbyInfoList.Select (i => i.UserID));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
@@ -44,6 +45,13 @@ public class RouteSearchV2Tests {
 		Assert.Equal (second / 1000 * 0.5, path.Steps [1].CostDetail.Tolls, 0.01);
 		Assert.Equal (metres / 1000 * 2.5, result.TaxiCost, 0.05);
 		Assert.Equal (Geo.Airport.Latitude, result.DriveQuery!.FromAndTo.To.Latitude);
+
+		var avoid = new List<IList<LatLonPoint>> { new List<LatLonPoint> { Geo.Tiananmen, Geo.BeijingStation, Geo.ChinaWorld }, new List<LatLonPoint> { Geo.Bund, Geo.Fudan } };
+		var avoiding = new RouteSearchV2.DriveRouteQuery (TiananmenToAirport, RouteSearchV2.DrivingStrategy.AvoidCongestion, null, avoid, "长安街");
+		Assert.Equal (avoid.Select (p => p.Select (q => q.Longitude)), avoiding.Avoidpolygons!.Select (p => p.Select (q => q.Longitude)));
+		Assert.Equal ("116.397499,39.908722;116.427287,39.902771;116.459612,39.909914|121.490317,31.240618;121.503532,31.297874", avoiding.AvoidpolygonsStr);
+		Assert.Equal ("长安街", avoiding.AvoidRoad);
+		Assert.Equal (Geo.Metres (Geo.Tiananmen, Geo.Airport), new RouteSearchV2 (Application.Context).CalculateDriveRoute (avoiding)!.Paths! [0].Distance, 1);
 
 		Assert.Equal (Enumerable.Range (32, 14), RouteSearchV2.DrivingStrategy.Values ()!.Select (v => v!.Value));
 		Assert.Equal (34, RouteSearchV2.DrivingStrategy.ValueOf ("HIGHWAY_PRIORITY")!.Value);

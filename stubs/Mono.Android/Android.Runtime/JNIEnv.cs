@@ -71,6 +71,8 @@ namespace Android.Runtime {
 
 		public static IntPtr GetObjectClass (IntPtr h) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (31)) (Env, h);
 
+		internal static bool IsSameObject (IntPtr a, IntPtr b) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (24)) (Env, a, b) != 0;
+
 		public static bool IsInstanceOf (IntPtr h, IntPtr cls) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (32)) (Env, h, cls) != 0;
 
 		public static IntPtr GetMethodID (IntPtr cls, string name, string sig) => MemberId (33, cls, name, sig);

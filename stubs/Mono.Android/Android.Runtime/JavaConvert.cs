@@ -7,7 +7,7 @@ namespace Android.Runtime {
 
 	static unsafe class JavaConvert {
 
-		// A Java reference read as a value of the .NET type: string, boxed primitive or Java object wrapper.
+		// A Java reference read as a value of the .NET type: string, boxed primitive, list or Java object wrapper.
 		internal static object? FromJniHandle (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
 			if (handle == IntPtr.Zero)
@@ -16,16 +16,19 @@ namespace Android.Runtime {
 				return JNIEnv.GetString (handle, transfer);
 			if (type.IsPrimitive)
 				return Unbox (transfer == JniHandleOwnership.TransferLocalRef ? handle : JNIEnv.NewLocalRef (handle), Kind (type));
+			if (type.IsGenericType && type.GetGenericTypeDefinition () == typeof (IList<>))
+				return JavaList.FromJniHandle (handle, transfer, type.GetGenericArguments () [0]);
 			return JavaVMHost.CreateWrapper (handle, transfer, type);
 		}
 
-		// A local reference to the Java object for a .NET value.
+		// A local reference to the Java object for a .NET value; a .NET list becomes a java.util.ArrayList.
 		internal static IntPtr ToLocalJniHandle (object? value)
 		{
 			switch (value) {
 			case null: return IntPtr.Zero;
 			case string s: return JNIEnv.NewString (s);
 			case IJavaObject o: return JNIEnv.NewLocalRef (o.Handle);
+			case System.Collections.IEnumerable items: return JavaList.ToLocalJniHandle (items);
 			default: return Box (value, Kind (value.GetType ()));
 			}
 		}

@@ -165,9 +165,11 @@ namespace Android.Runtime {
 			}
 		}
 
-		// The C# object for a Java object: the C# object that the Java object stands for, else a new
-		// wrapper of the most derived registered type for its class or superclasses that fits target,
-		// else target's Invoker.
+		static readonly List<WeakReference<IJavaObject>> wrappers = new List<WeakReference<IJavaObject>> ();
+
+		// The C# object for a Java object: the C# object that the Java object stands for, else the live
+		// wrapper already made for it that fits target (until it is disposed), else a new wrapper of the most
+		// derived registered type for its class or superclasses that fits target, else target's Invoker.
 		internal static object? CreateWrapper (IntPtr handle, JniHandleOwnership transfer, Type target)
 		{
 			if (handle == IntPtr.Zero)
@@ -176,6 +178,14 @@ namespace Android.Runtime {
 			if (peer != null) {
 				JNIEnv.DeleteRef (handle, transfer);
 				return peer;
+			}
+			lock (wrappers) {
+				wrappers.RemoveAll (w => !w.TryGetTarget (out var o) || o.Handle == IntPtr.Zero);
+				foreach (var w in wrappers)
+					if (w.TryGetTarget (out var o) && target.IsInstanceOfType (o) && JNIEnv.IsSameObject (o.Handle, handle)) {
+						JNIEnv.DeleteRef (handle, transfer);
+						return o;
+					}
 			}
 			Type? type = null;
 			IntPtr cls = JNIEnv.GetObjectClass (handle);
@@ -189,7 +199,10 @@ namespace Android.Runtime {
 			}
 			JNIEnv.DeleteLocalRef (cls);
 			type ??= target.IsInterface || target.IsAbstract ? Invoker (target) : target;
-			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+			var wrapper = (IJavaObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null)!;
+			lock (wrappers)
+				wrappers.Add (new WeakReference<IJavaObject> (wrapper));
+			return wrapper;
 		}
 
 		static int Depth (Type t) => t.BaseType == null ? 0 : 1 + Depth (t.BaseType);
