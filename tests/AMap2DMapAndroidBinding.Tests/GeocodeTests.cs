@@ -114,6 +114,24 @@ public class GeocodeTests {
 	}
 
 	[Fact]
+	public void XichengIsADistrictACityAdcodeFindsItsPlacesAndAPoiTypeKeepsTheReverseGeocodesPlaces ()
+	{
+		var search = new GeocodeSearch (Application.Context);
+		var xizhimen = search.GetFromLocation (new RegeocodeQuery (new LatLonPoint (39.9405, 116.3550), 500, GeocodeSearch.Amap))!;
+		Assert.Equal ("西城区", xizhimen.District);
+		Assert.Equal ("北京市西城区西直门外大街1号中国石化西直门加油站", xizhimen.FormatAddress);
+		Assert.Equal (new[] { 39.912030, 39.940500 }, search.GetFromLocationName (new GeocodeQuery ("西城区", "北京"))!.Select (a => a.LatLonPoint!.Latitude));
+
+		Assert.Equal (new[] { "310115", "310115" }, search.GetFromLocationName (new GeocodeQuery ("世纪大道", "310000"))!.Select (a => a.Adcode));
+		Assert.Empty (search.GetFromLocationName (new GeocodeQuery ("世纪大道", "110000"))!);
+
+		var lujiazui = new RegeocodeQuery (new LatLonPoint (31.2380, 121.5000), 1500, GeocodeSearch.Amap);
+		Assert.Contains ("星星充电陆家嘴充电站", search.GetFromLocation (lujiazui)!.Pois!.Select (p => p.Title));
+		lujiazui.PoiType = "风景名胜";
+		Assert.Equal (new[] { "东方明珠", "外滩" }, search.GetFromLocation (lujiazui)!.Pois!.Select (p => p.Title));
+	}
+
+	[Fact]
 	public void InputTipsGiveThePlacesWhoseNameHasTheKeywordCityFirst ()
 	{
 		var tips = new AmapInputtips (Application.Context, new InputtipsQuery ("大学", "上海"));

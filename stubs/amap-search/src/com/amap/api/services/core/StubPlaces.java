@@ -31,8 +31,10 @@ public final class StubPlaces {
 		}
 
 		// A city is asked by its name (with or without 市), its city code or its adcode; none or "" is every city.
+		// An adcode ending in 00 or 0000 stands for its whole city or province (310000: every 31xxxx).
 		public boolean inCity (String c) {
-			return c == null || c.isEmpty () || city.equals (c) || city.equals (c + "市") || cityCode.equals (c) || adCode.equals (c);
+			return c == null || c.isEmpty () || city.equals (c) || city.equals (c + "市") || cityCode.equals (c)
+					|| c.matches ("\\d{6}") && adCode.startsWith (c.replaceFirst ("(00){1,2}$", ""));
 		}
 
 		// The place is of one of the types, given by name or type code and parted by '|'; none or "" is every

@@ -1,6 +1,6 @@
 // Stand-in for the AMap search SDK's GeocodeSearch: geocoding finds the places whose address (city, district
 // and street address) contains the address asked; reverse geocoding names a point after the nearest place and
-// gives the places, roads and crossroads within the radius, nearest first.
+// gives the places (of the query's POI type, if it names one), roads and crossroads within the radius, nearest first.
 package com.amap.api.services.geocoder;
 
 import android.content.Context;
@@ -60,7 +60,7 @@ public final class GeocodeSearch {
 			double d = StubRules.distance (centre, p.point);
 			if (nearest == null || d < StubRules.distance (centre, nearest.point))
 				nearest = p;
-			if (d <= query.getRadius ())
+			if (d <= query.getRadius () && p.ofType (query.getPoiType ()))
 				pois.add (p.toPoiItem (centre));
 		}
 		pois.sort (Comparator.comparingInt (PoiItem::getDistance));
